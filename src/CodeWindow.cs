@@ -254,7 +254,7 @@ namespace PLA_Tool
 				s.WriteLine(".include \"ADuC7028.equ\"");
 			else
 				if(platool.SelectedDevice == "ADuC7029")
-				s.WriteLine(".include \"ADuC7028.equ\"");
+				s.WriteLine(".include \"ADuC7029.equ\"");
 			else
 				if(platool.SelectedDevice == "ADuC7121")
 				s.WriteLine(".include \"ADuC7121.equ\"");

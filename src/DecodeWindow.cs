@@ -3310,10 +3310,12 @@ namespace PLA_Tool
                 // The input number is 0-15 and maps to AdcIn1-AdcIn16.
                 tempADC3 = Convert.ToInt32(tempAdcInput, 2);
                 // ADC St Conv DECODE
+                // The inputs are one of sixteen, so every flag is cleared before the decoded
+                // one is set.
+                platool.outCFG.ADCReset();
                 if (tempADC2 == 1)
                 {
-                    // Only the matching AdcIn flag is set to 1 here. The other fifteen are not
-                    // written.
+                    // Only the matching AdcIn flag is set to 1 here.
                     platool.outCFG.AdcEn = 1;
                     if (tempADC3 == 0) { platool.outCFG.AdcIn1 = 1; }
                     else if (tempADC3 == 1) { platool.outCFG.AdcIn2 = 1; }
@@ -3334,7 +3336,7 @@ namespace PLA_Tool
                 }
                 else
                 {
-                    // Disabling leaves the AdcIn flags as they were.
+                    // Disabling leaves every AdcIn flag cleared.
                     platool.outCFG.AdcEn = 0;
                 }
             }
@@ -3345,36 +3347,38 @@ namespace PLA_Tool
             // An empty IRQ box leaves every Irq0 and Irq1 field as it was.
             if (IRQOpt != "")
             {
-                // The IRQ word uses 10 bits: bit 9 is the IRQ1 enable, bits 8-5 the IRQ1 input,
-                // bit 4 the IRQ0 enable and bits 3-0 the IRQ0 input. Worked example: 2B3 = 691 =
-                // 1010110011, which gives IRQ1 on with input 5 (Irq1In6) and IRQ0 on with input 3
-                // (Irq0In4). tbIRQ has no MaxLength, unlike the element and ADC boxes.
+                // The IRQ word uses 13 bits, as fillRegisters writes it: bit 12 is the IRQ1
+                // enable, bits 11-8 the IRQ1 input, bits 7-5 are reserved, bit 4 is the IRQ0
+                // enable and bits 3-0 the IRQ0 input. Worked example: 1F12 = 1111100010010, which
+                // gives IRQ1 on with input 15 (Irq1In16) and IRQ0 on with input 2 (Irq0In3).
+                // tbIRQ has no MaxLength, unlike the element and ADC boxes.
                 int tempIRQ = Convert.ToInt32(IRQOpt, 16);
                 int tempIRQ1 = tempIRQ;
-                // Shifting right by 9 keeps bit 9 and everything above it. The result is exactly
-                // 1, enabling IRQ1, only for values from 0x200 to 0x3FF; larger values turn IRQ1
-                // off.
-                tempIRQ1 >>= 9;
+                // Shifting right by 12 keeps bit 12 and everything above it. The result is
+                // exactly 1, enabling IRQ1, only for values from 0x1000 to 0x1FFF; larger values
+                // turn IRQ1 off.
+                tempIRQ1 >>= 12;
                 String tempTotalIRQ1Input = Convert.ToString(tempIRQ, 2);
-                // Padding to ten digits puts bit 9 at index 0 for any value up to 0x3FF. All
-                // slices below rely on that width.
-                tempTotalIRQ1Input = tempTotalIRQ1Input.PadLeft(10, '0');
-                // Dropping index 0 removes the IRQ1 enable bit and leaves bits 8-0 as nine digits.
+                // Padding to thirteen digits puts bit 12 at index 0 for any value up to 0x1FFF.
+                // All slices below rely on that width.
+                tempTotalIRQ1Input = tempTotalIRQ1Input.PadLeft(13, '0');
+                // Dropping index 0 removes the IRQ1 enable bit and leaves bits 11-0 as twelve
+                // digits.
                 tempTotalIRQ1Input = tempTotalIRQ1Input.Remove(0, 1);
-                // Keeping the first four of those nine digits yields bits 8-5. For 2B3 the nine
-                // digits are 010110011, which gives 0101 = 5.
+                // Keeping the first four of those twelve digits yields bits 11-8. For 1F12 the
+                // twelve digits are 111100010010, which gives 1111 = 15.
                 tempTotalIRQ1Input = tempTotalIRQ1Input.Remove(4, tempTotalIRQ1Input.Length - 4);
                 // The IRQ1 input number is 0-15, so it always falls inside the table below.
                 int tempTotalIRQ1In = Convert.ToInt32(tempTotalIRQ1Input, 2);
                 // Second IRQ option
                 int tempIRQ2 = tempIRQ;
                 String TotalIRQ2 = Convert.ToString(tempIRQ, 2);
-                String TotalIRQMem = TotalIRQ2.PadLeft(10, '0');
+                String TotalIRQMem = TotalIRQ2.PadLeft(13, '0');
                 // A copy of the padded string is kept because TotalIRQMem is cut down to a single
                 // digit next. The IRQ0 input is sliced from this full ten-digit copy.
                 String TotalIRQMem1 = TotalIRQMem;
-                // Remove(0, 5) leaves bits 4-0, which is 10011 for 2B3.
-                TotalIRQMem = TotalIRQMem.Remove(0, 5);
+                // Remove(0, 8) leaves bits 4-0, which is 10010 for 1F12.
+                TotalIRQMem = TotalIRQMem.Remove(0, 8);
                 // Keeping only the first remaining digit yields bit 4, the IRQ0 enable, so the
                 // value is 0 or 1.
                 TotalIRQMem = TotalIRQMem.Remove(1, TotalIRQMem.Length - 1);
@@ -3382,16 +3386,17 @@ namespace PLA_Tool
                 // on tempIRQ2 is just the enable bit.
                 tempIRQ2 = Convert.ToInt32(TotalIRQMem, 2);
                 //****
-                TotalIRQMem1 = TotalIRQMem1.Remove(0, 6);
-                // Remove(0, 6) on the untouched copy leaves bits 3-0, the IRQ0 input. For 2B3 this
-                // is 0011 = 3.
+                TotalIRQMem1 = TotalIRQMem1.Remove(0, 9);
+                // Remove(0, 9) on the untouched copy leaves bits 3-0, the IRQ0 input. For 1F12
+                // this is 0010 = 2.
                 int tempTotalIRQ2In = Convert.ToInt32(TotalIRQMem1, 2);
                 //**********************************************
                 // IRQ1
+                // As for the ADC, the inputs are one of sixteen and are cleared first.
+                platool.outCFG.IRQ1Reset();
                 if (tempIRQ1 == 1)
                 {
-                    // Only the flag matching the input number is set to 1 here. The other fifteen
-                    // Irq1In flags are not written.
+                    // Only the flag matching the input number is set to 1 here.
                     platool.outCFG.Irq1En = 1;
                     if (tempTotalIRQ1In == 0) { platool.outCFG.Irq1In1 = 1; }
                     else if (tempTotalIRQ1In == 1) { platool.outCFG.Irq1In2 = 1; }
@@ -3412,13 +3417,14 @@ namespace PLA_Tool
                 }
                 else
                 {
-                    // Turning IRQ1 off does not touch the Irq1In flags.
+                    // Turning IRQ1 off leaves every Irq1In flag cleared.
                     platool.outCFG.Irq1En = 0;
                 }
                 // IRQ0
+                platool.outCFG.IRQ0Reset();
                 if (tempIRQ2 == 1)
                 {
-                    // As with IRQ1, only the one matching Irq0In flag is written.
+                    // As with IRQ1, only the one matching Irq0In flag is set.
                     platool.outCFG.Irq0En = 1;
                     if (tempTotalIRQ2In == 0) { platool.outCFG.Irq0In1 = 1; }
                     else if (tempTotalIRQ2In == 1) { platool.outCFG.Irq0In2 = 1; }
@@ -3439,7 +3445,7 @@ namespace PLA_Tool
                 }
                 else
                 {
-                    // The Irq0In flags keep their values when IRQ0 is off.
+                    // The Irq0In flags stay cleared when IRQ0 is off.
                     platool.outCFG.Irq0En = 0;
                 }
             //********************************************************************

@@ -182,6 +182,12 @@ namespace PLA_Tool
          }
       }
 
+      private void mnuItemRegisterValues_Click(object sender, System.EventArgs e)
+      {
+         regWin = new RegisterWindow(this);
+         regWin.ShowDialog();
+      }
+
       private void mnuItemAssembly_Click(object sender, System.EventArgs e)
       {
          // A new register window is made on each click. The export runs through that window's own
@@ -258,6 +264,12 @@ namespace PLA_Tool
          elem15.OutputPinEn = false;
       }
 
+      private void mnuItemAbout_Click(object sender, System.EventArgs e)
+      {
+         about = new About();
+         about.ShowDialog(this);
+      }
+
       private void mnuItemUserGuide_Click(object sender, System.EventArgs e)
       {
          // The permission set is asserted so that starting an external process for the help page
@@ -267,7 +279,7 @@ namespace PLA_Tool
          {
             // The help page is opened through the shell by its path beside the executable, so it
             // shows in the default browser.
-            Process.Start(AppPath + "\\plahtml\\main.html");
+            Process.Start(AppPath + "/plahtml/main.html");
          }
          catch( Exception )
          {
@@ -376,8 +388,8 @@ namespace PLA_Tool
          }
 
          // Counting down here drives HasMorePages. With 3 pages to start, the print loop stops
-         // after the call that brings the count to 0. numPages must be set again before each
-         // print, or a second print would begin from 0 or below and give one page.
+         // after the call that brings the count to 0. printDoc_BeginPrint sets it to 3 again
+         // before each print.
          numPages--;
 
          if ( numPages > 0 )
@@ -396,6 +408,7 @@ namespace PLA_Tool
          // controls the same way on every print. The old size is restored in EndPrint.
          tempSize = this.Size;
          this.Size =  new Size(850, 600);
+         numPages = 3;
       }
 
       private void printDoc_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -739,6 +752,189 @@ namespace PLA_Tool
          {
             updateSelections(g);
          }
+      }
+
+      /// <summary>
+      /// The combo box index is the element's selectedFunctionVal; index 16, "Select", is the
+      /// "none" value that ResetElement stores.
+      /// </summary>
+      private void cmbElem0_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem0.selectedFunctionVal = cmbElem0.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem1_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem1.selectedFunctionVal = cmbElem1.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem2_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem2.selectedFunctionVal = cmbElem2.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem3_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem3.selectedFunctionVal = cmbElem3.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem4_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem4.selectedFunctionVal = cmbElem4.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem5_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem5.selectedFunctionVal = cmbElem5.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem6_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem6.selectedFunctionVal = cmbElem6.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem7_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem7.selectedFunctionVal = cmbElem7.SelectedIndex;
+         using ( Graphics g = pnBlock0.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem8_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem8.selectedFunctionVal = cmbElem8.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem9_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem9.selectedFunctionVal = cmbElem9.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem10_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem10.selectedFunctionVal = cmbElem10.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem11_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem11.selectedFunctionVal = cmbElem11.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem12_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem12.selectedFunctionVal = cmbElem12.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem13_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem13.selectedFunctionVal = cmbElem13.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem14_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem14.selectedFunctionVal = cmbElem14.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      private void cmbElem15_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         elem15.selectedFunctionVal = cmbElem15.SelectedIndex;
+         using ( Graphics g = pnBlock1.CreateGraphics() )
+         {
+            updateSelections(g);
+         }
+      }
+
+      /// <summary>
+      /// Shows each element's selectedFunctionVal in its combo box, after a decode or an open.
+      /// </summary>
+      public void comboBoxUpdate()
+      {
+         cmbElem0.SelectedIndex = elem0.selectedFunctionVal;
+         cmbElem1.SelectedIndex = elem1.selectedFunctionVal;
+         cmbElem2.SelectedIndex = elem2.selectedFunctionVal;
+         cmbElem3.SelectedIndex = elem3.selectedFunctionVal;
+         cmbElem4.SelectedIndex = elem4.selectedFunctionVal;
+         cmbElem5.SelectedIndex = elem5.selectedFunctionVal;
+         cmbElem6.SelectedIndex = elem6.selectedFunctionVal;
+         cmbElem7.SelectedIndex = elem7.selectedFunctionVal;
+         cmbElem8.SelectedIndex = elem8.selectedFunctionVal;
+         cmbElem9.SelectedIndex = elem9.selectedFunctionVal;
+         cmbElem10.SelectedIndex = elem10.selectedFunctionVal;
+         cmbElem11.SelectedIndex = elem11.selectedFunctionVal;
+         cmbElem12.SelectedIndex = elem12.selectedFunctionVal;
+         cmbElem13.SelectedIndex = elem13.selectedFunctionVal;
+         cmbElem14.SelectedIndex = elem14.selectedFunctionVal;
+         cmbElem15.SelectedIndex = elem15.selectedFunctionVal;
+      }
+
+      /// <summary>
+      /// Leaving the Top Level View enables what PLATOOL_Load disabled. Clear Selections acts only
+      /// on tabs 1 to 3, so it is enabled only there.
+      /// </summary>
+      private void tab_SelectedIndexChanged(object sender, System.EventArgs e)
+      {
+         mnuItemFileSave.Enabled = mnuItemFileSaveAs.Enabled = true;
+         mnuGenerate.Enabled = mnuDecode.Enabled = true;
+         mnuClearSelections.Enabled = (tab.SelectedIndex >= 1 && tab.SelectedIndex <= 3);
+         tab.SelectedTab.Invalidate(true);
       }
 
       private void tab_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using ADUC702X;
-using WebUpdate;
 
 namespace PLA_Tool
 {
@@ -182,7 +180,7 @@ namespace PLA_Tool
             this.lblBit14.Name = "lblBit14";
             this.lblBit14.Size = new System.Drawing.Size(30, 14);
             this.lblBit14.TabIndex = 62;
-            this.lblBit14.Text = "Bit 6";
+            this.lblBit14.Text = "Bit 14";
             // 
             // lblE13Input
             // 

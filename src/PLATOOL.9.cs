@@ -704,9 +704,9 @@ namespace PLA_Tool
 			{
 				if(placeHolder[2] == 1 && placeHolder[3] == 0 && placeHolder[4] == 0 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
-					// Slots 0 to 2: Y = 280, so the bus ends at 930. That is 280 below the
-					// two-slot length, which is more than the 200 slot step.
-					drawFinalCktRainBus(grNr, 280);
+					// Slots 0 to 2: Y = 200, so the bus ends at 850, one 200 slot step below
+					// the two-slot length.
+					drawFinalCktRainBus(grNr, 200);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -716,8 +716,8 @@ namespace PLA_Tool
 			{
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 0 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
-					// From here on, each extra slot adds 200 to Y: 480 ends the bus at 1130.
-					drawFinalCktRainBus(grNr, 480);
+					// Each extra slot adds 200 to Y: 400 ends the bus at 1050.
+					drawFinalCktRainBus(grNr, 400);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -728,8 +728,8 @@ namespace PLA_Tool
 			{
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
-					// Slots 0 to 4: the bus ends at 1330.
-					drawFinalCktRainBus(grNr, 680);
+					// Slots 0 to 4: the bus ends at 1250.
+					drawFinalCktRainBus(grNr, 600);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -742,8 +742,8 @@ namespace PLA_Tool
 			{
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
-					// Slots 0 to 5: the bus ends at 1530.
-					drawFinalCktRainBus(grNr, 880);
+					// Slots 0 to 5: the bus ends at 1450.
+					drawFinalCktRainBus(grNr, 800);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -754,8 +754,8 @@ namespace PLA_Tool
 			{
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 1 && placeHolder[7] == 0)
 				{
-					// Slots 0 to 6: the bus ends at 1730.
-					drawFinalCktRainBus(grNr, 1080);
+					// Slots 0 to 6: the bus ends at 1650.
+					drawFinalCktRainBus(grNr, 1000);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -767,10 +767,10 @@ namespace PLA_Tool
 							// Rain bus Starts for multiplexer
 			if( placeHolder[0] == 1 || placeHolder[1] == 1 )
 			{
-				// All eight slots filled: Y = 1280, so the bus ends at 1930.
+				// All eight slots filled: Y = 1200, so the bus ends at 1850.
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 1 && placeHolder[7] == 1)
 				{
-					drawFinalCktRainBus(grNr, 1280);
+					drawFinalCktRainBus(grNr, 1200);
 				}
 			}
 			// Rain bus Ends for multiplexer		

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using RuntimeCode;
 
 namespace PLA_Tool
 {
@@ -663,15 +662,14 @@ namespace PLA_Tool
                     ds.DrawString(adcLbl, drawFont, blueBrush8,
                         (int)(this.pnFinalCktBlk0.Width * 0.85), 305 + Y);
                 }
-                // Element 0's GPIO output is drawn at y=303, in line with its output stub.
-                // Elements 1 to 15 place their GPIO output at y=335 with the label at 325.
+                // The GPIO output is drawn at y=335 with the label at 325, as for elements 1 to 15.
                 if (cbElem0.Checked)
                 {
                     ds.DrawLine(elemPen, (int)(this.pnFinalCktBlk0.Width * 0.772),
-                        303 + Y,
-                        (int)(this.pnFinalCktBlk0.Width * 0.850), 303 + Y);
+                        335 + Y,
+                        (int)(this.pnFinalCktBlk0.Width * 0.850), 335 + Y);
                     ds.DrawString(string.Format("  to GPIO {0} ", Element0._gpioOutputLabel), drawFont,
-                        blueBrush8, (int)(this.pnFinalCktBlk0.Width * 0.85), 293 + Y);
+                        blueBrush8, (int)(this.pnFinalCktBlk0.Width * 0.85), 325 + Y);
                 }
             }
             if (elemX.Equals(elem1))

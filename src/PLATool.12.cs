@@ -258,7 +258,7 @@ namespace PLA_Tool
             string strOutputE13 = "E13";
             string strOutputE14 = "E14";
             string strOutputE15 = "E15";
-            string strPLA_BLOCK1 = "PLA Block 0 Continued";
+            string strPLA_BLOCK1 = (tab.SelectedIndex == 2 ? "PLA Block 1 Continued" : "PLA Block 0 Continued");
 
             // BRUSHES
             Brush BlueBrush = Brushes.Blue;
@@ -406,7 +406,7 @@ namespace PLA_Tool
             string strOutputE13 = "E13";
             string strOutputE14 = "E14";
             string strOutputE15 = "E15";
-            string strPLA_BLOCK1 = "PLA Block 0 Continued";
+            string strPLA_BLOCK1 = (tab.SelectedIndex == 2 ? "PLA Block 1 Continued" : "PLA Block 0 Continued");
 
             // This title uses the same placement as section 2, so the integer division note there
             // applies here too.
@@ -465,7 +465,6 @@ namespace PLA_Tool
             }
             else if (tab.SelectedIndex == 2)
             {
-                // Tab index 2 also labels positions 792 to 954, where this page draws no stubs.
                 ds.DrawString(strOutputE8, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 252);
                 ds.DrawString(strOutputE10, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 265);
                 ds.DrawString(strOutputE12, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 283);
@@ -482,14 +481,6 @@ namespace PLA_Tool
                 ds.DrawString(strOutputE11, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 655);
                 ds.DrawString(strOutputE13, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 672);
                 ds.DrawString(strOutputE15, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 684);
-                ds.DrawString(strOutputE8, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 792);
-                ds.DrawString(strOutputE10, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 805);
-                ds.DrawString(strOutputE12, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 823);
-                ds.DrawString(strOutputE14, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 834);
-                ds.DrawString(strOutputE9, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 912);
-                ds.DrawString(strOutputE11, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 925);
-                ds.DrawString(strOutputE13, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 942);
-                ds.DrawString(strOutputE15, drawFontArial8, BlueBrush, (int)(pnBlock0.Width * 0.33) - 25, 954);
             }
         }
     }

@@ -50,6 +50,19 @@ namespace PLA_Tool
 		}
 
 		/// <summary>
+		/// The right-click menu of the block panels offers the same Clear items as the menu bar.
+		/// </summary>
+		private void cMenu_Popup(object sender, System.EventArgs e)
+		{
+			mnuClearSelections_Popup(sender, e);
+			cMenu.MenuItems.Clear();
+			foreach (MenuItem item in mnuClearSelections.MenuItems)
+			{
+				cMenu.MenuItems.Add(item.CloneMenu());
+			}
+		}
+
+		/// <summary>
 		/// Clears everything on the current tab: the eight elements and clock mux of a block on
 		/// tabs 1 and 2, or the output and pin settings on tab 3. On any other tab it does nothing.
 		/// </summary>

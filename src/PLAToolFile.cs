@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace PLA_Tool
 {
@@ -86,7 +88,7 @@ namespace PLA_Tool
             Pen thickBlackPen = new Pen(Color.Black, 3);
             Pen thinBlackPen = new Pen(Color.Black, 2);
 
-            g.DrawImage(ADILogo, 5, 0);
+            g.DrawImage(ObvaNor, 5, 0);
 
             // The rectangle starts 1 px outside the button and is 1 px larger, so the 3 px pen
             // frames the button edge without covering its face.
@@ -383,5 +385,134 @@ namespace PLA_Tool
             DrawElement(g, 2120);
             g.Dispose();
         }
+
+        /// <summary>
+        /// Save As asks for a file name, then saves to it as Save does.
+        /// </summary>
+        private void mnuItemFileSaveAs_Click(object sender, System.EventArgs e)
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "PLA Tool files (*.pla)|*.pla|All files (*.*)|*.*";
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                filename = sfd.FileName;
+                mnuItemFileSave_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Writes the selected device, the 16 elements, both clock muxes and the output
+        /// configuration to the current file; with no file yet it runs Save As.
+        /// </summary>
+        private void mnuItemFileSave_Click(object sender, System.EventArgs e)
+        {
+            if (filename == null)
+            {
+                mnuItemFileSaveAs_Click(sender, e);
+                return;
+            }
+            PLAConfiguration cfg = new PLAConfiguration();
+            cfg.Device = SelectedDevice;
+            cfg.Elements = new PLAElement[] { elem0, elem1, elem2, elem3, elem4, elem5, elem6, elem7, elem8, elem9, elem10, elem11, elem12, elem13, elem14, elem15 };
+            cfg.Cmux0 = cmux0;
+            cfg.Cmux1 = cmux1;
+            cfg.Outputs = outCfg;
+            try
+            {
+                using (FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write))
+                {
+                    new XmlSerializer(typeof(PLAConfiguration)).Serialize(fs, cfg);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error occurred while attempting to save the configuration file: " + ex.Message, "ADuC PLA Tool", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void mnuItemFileOpen_Click(object sender, System.EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "PLA Tool files (*.pla)|*.pla|All files (*.*)|*.*";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                openConfiguration(ofd.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Puts the program into the state a saved file holds. A file that cannot be read
+        /// leaves the configuration as it was. The device is set after the elements are
+        /// replaced, because its pin labels live on the element objects.
+        /// </summary>
+        private void openConfiguration(string file)
+        {
+            PLAConfiguration cfg;
+            try
+            {
+                using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
+                {
+                    cfg = (PLAConfiguration)new XmlSerializer(typeof(PLAConfiguration)).Deserialize(fs);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error occurred while attempting to open the configuration file: " + ex.Message, "ADuC PLA Tool", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            filename = file;
+            elem0 = cfg.Elements[0];
+            elem1 = cfg.Elements[1];
+            elem2 = cfg.Elements[2];
+            elem3 = cfg.Elements[3];
+            elem4 = cfg.Elements[4];
+            elem5 = cfg.Elements[5];
+            elem6 = cfg.Elements[6];
+            elem7 = cfg.Elements[7];
+            elem8 = cfg.Elements[8];
+            elem9 = cfg.Elements[9];
+            elem10 = cfg.Elements[10];
+            elem11 = cfg.Elements[11];
+            elem12 = cfg.Elements[12];
+            elem13 = cfg.Elements[13];
+            elem14 = cfg.Elements[14];
+            elem15 = cfg.Elements[15];
+            cmux0 = cfg.Cmux0;
+            cmux1 = cfg.Cmux1;
+            outCfg = cfg.Outputs;
+
+            SelectedDevice = cfg.Device;
+            switchTarget();
+            comboBoxUpdate();
+            cbElem0.Checked = elem0.OutputPinEn;
+            cbElem1.Checked = elem1.OutputPinEn;
+            cbElem2.Checked = elem2.OutputPinEn;
+            cbElem3.Checked = elem3.OutputPinEn;
+            cbElem4.Checked = elem4.OutputPinEn;
+            cbElem5.Checked = elem5.OutputPinEn;
+            cbElem6.Checked = elem6.OutputPinEn;
+            cbElem7.Checked = elem7.OutputPinEn;
+            cbElem8.Checked = elem8.OutputPinEn;
+            cbElem9.Checked = elem9.OutputPinEn;
+            cbElem10.Checked = elem10.OutputPinEn;
+            cbElem11.Checked = elem11.OutputPinEn;
+            cbElem12.Checked = elem12.OutputPinEn;
+            cbElem13.Checked = elem13.OutputPinEn;
+            cbElem14.Checked = elem14.OutputPinEn;
+            cbElem15.Checked = elem15.OutputPinEn;
+            this.Invalidate(true);
+        }
+    }
+
+    /// <summary>
+    /// What File Save writes and File Open reads.
+    /// </summary>
+    public class PLAConfiguration
+    {
+        public string Device;
+        public PLAElement[] Elements;
+        public ClockMux Cmux0;
+        public ClockMux Cmux1;
+        public OutCfg Outputs;
     }
 }

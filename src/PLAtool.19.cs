@@ -128,6 +128,64 @@ namespace PLA_Tool
 				Screen.PrimaryScreen.WorkingArea.X + 35,
 				Screen.PrimaryScreen.WorkingArea.Y + 35);                     	
 
+			// The images load before the device dialog below, because the form can be painted
+			// while that dialog is open and the top level view draws the logo.
+			// The asserted permission set covers the image reads below.
+			ps.Assert();
+			try 
+			{
+				ObvaNor = 
+					Image.FromFile(AppPath + "/ApplicationImages/LOGO.jpg");
+				
+				AND  = Image.FromFile(AppPath + 
+					"/ApplicationImages/AND3.jpg");
+				OR = Image.FromFile(AppPath + "/ApplicationImages/OR3.jpg");
+				NAND = Image.FromFile(AppPath + 
+					"/ApplicationImages/NAND3.jpg");
+				NOR = Image.FromFile(AppPath + "/ApplicationImages/NOR3.jpg");
+				EXOR = Image.FromFile(AppPath + 
+					"/ApplicationImages/EXOR3.jpg");
+				EXNOR = Image.FromFile(AppPath + 
+					"/ApplicationImages/EXNOR3.jpg");
+				PASSA = Image.FromFile(AppPath + 
+					"/ApplicationImages/PassA3.jpg");
+				PASSB = Image.FromFile(AppPath + 
+					"/ApplicationImages/PassB3.jpg");
+				NOTA = Image.FromFile(AppPath + 
+					"/ApplicationImages/NOTA3.jpg");
+				NOTB = Image.FromFile(AppPath + 
+					"/ApplicationImages/NOTB3.jpg");
+				NOTAORB = Image.FromFile(AppPath + 
+					"/ApplicationImages/NAORB3.jpg");
+				AORNOTB = Image.FromFile(AppPath + 
+					"/ApplicationImages/AORNB3.jpg");
+				AANDNOTB = Image.FromFile(AppPath + 
+					"/ApplicationImages/AANDNB3.jpg");
+				NOTAANDB = Image.FromFile(AppPath + 
+					"/ApplicationImages/NAANDB3.jpg");
+				ZERO = Image.FromFile(AppPath + 
+					"/ApplicationImages/ZERO.jpg");
+				ONE = Image.FromFile(AppPath + "/ApplicationImages/ONE.jpg");
+				SELECT = Image.FromFile(AppPath + 
+					"/ApplicationImages/SELECT.jpg");
+				
+			}
+			catch
+			{
+				MessageBox.Show("An Error occurred when trying to load an application " +
+					"image file!\n\n" +
+					"Please ensure the PLA Tool executable resides in the same root " +
+					"directory as the ApplicationImages directory",
+					"ADuC PLA Tool",
+					MessageBoxButtons.OK,
+					MessageBoxIcon.Error);
+				// Application.Exit does not stop this method by itself. The return is what keeps
+				// the image lists below from being built with missing images.
+				Application.Exit();
+				return;
+			}
+
+		
 			//
 			// Get target device
 			//
@@ -136,9 +194,12 @@ namespace PLA_Tool
 				DeviceSelect d = new DeviceSelect();
 				if(d.ShowDialog() == DialogResult.Cancel)
 				{
-					// Application.Exit does not end this method either, so the lines after it
-					// still run once the dialog is cancelled.
+					// Application.Exit does not end this method either. The return keeps the
+					// lines after it from running once the dialog is cancelled. The menu is
+					// detached first: Mono sets it on the closed form after Load, and throws.
+					this.Menu = null;
 					Application.Exit();
+					return;
 				}
 
 				SelectedDevice = d.DeviceSelected;
@@ -191,62 +252,6 @@ namespace PLA_Tool
 			mnuItem7128.Checked = (SelectedDevice == "ADuC7128" ? true : false);
 			mnuItem7129.Checked = (SelectedDevice == "ADuC7129" ? true : false);
 
-			// The asserted permission set covers the image reads below.
-			ps.Assert();
-			try 
-			{
-				RALDARENLogo = 
-					Image.FromFile(AppPath + "\\ApplicationImages\\LOGO.jpg");
-				
-				AND  = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\AND3.jpg");
-				OR = Image.FromFile(AppPath + "\\ApplicationImages\\OR3.jpg");
-				NAND = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\NAND3.jpg");
-				NOR = Image.FromFile(AppPath + "\\ApplicationImages\\NOR3.jpg");
-				EXOR = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\EXOR3.jpg");
-				EXNOR = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\EXNOR3.jpg");
-				PASSA = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\PassA3.jpg");
-				PASSB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\PassB3.jpg");
-				NOTA = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\NOTA3.jpg");
-				NOTB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\NOTB3.jpg");
-				NOTAORB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\NAORB3.jpg");
-				AORNOTB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\AORNB3.jpg");
-				AANDNOTB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\AANDNB3.jpg");
-				NOTAANDB = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\NAANDB3.jpg");
-				ZERO = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\ZERO.jpg");
-				ONE = Image.FromFile(AppPath + "\\ApplicationImages\\ONE.jpg");
-				SELECT = Image.FromFile(AppPath + 
-					"\\ApplicationImages\\SELECT.jpg");
-				
-			}
-			catch
-			{
-				MessageBox.Show("An Error occurred when trying to load an application " +
-					"image file!\n\n" +
-					"Please ensure the PLA Tool executable resides in the same root " +
-					"directory as the ApplicationImages directory",
-					"ADuC PLA Tool",
-					MessageBoxButtons.OK,
-					MessageBoxIcon.Error);
-				// Application.Exit does not stop this method by itself. The return is what keeps
-				// the image lists below from being built with missing images.
-				Application.Exit();
-				return;
-			}
-
-		
 			// The position of each Add call sets the index of that image, starting with ZERO at 0
 			// and ending with SELECT at 16. Code that picks an image by index relies on this
 			// order, so a reordered or inserted entry shifts every later function to a different
@@ -306,7 +311,7 @@ namespace PLA_Tool
 			mnuDecode.Enabled = false;
 
 			// Set up help.
-			this.helpProvider.HelpNamespace = AppPath + "\\plahtml\\main.html";
+			this.helpProvider.HelpNamespace = AppPath + "/plahtml/main.html";
 			this.helpProvider.SetHelpNavigator(this, 
 				HelpNavigator.Index);
 			
@@ -833,7 +838,7 @@ namespace PLA_Tool
 		/// <summary>
 		/// Focus() can scroll the tab page to bring the panel into view. The scroll offset is read
 		/// first and written back afterwards to keep the user's place. The getter returns negative
-		/// offsets and the setter takes positive ones, hence the negated Y.
+		/// offsets and the setter takes positive ones, hence the negated X and Y.
 		/// </summary>
 		private void pnBlock0_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
@@ -847,14 +852,14 @@ namespace PLA_Tool
 			
 			pnBlock0.Focus();
 
-			// Only Y is negated here. X is passed back exactly as it was read.
-			Point p2 = new Point(p.X, -p.Y);
+			// Both offsets are negated, so the horizontal scroll is kept as well as the vertical.
+			Point p2 = new Point(-p.X, -p.Y);
 			tab.SelectedTab.AutoScrollPosition = p2;
 		}
 
 		/// <summary>
 		/// Same handling as the block 0 panel: hit-test the click, focus the panel, then restore
-		/// the vertical scroll offset that Focus() may have changed.
+		/// the scroll offsets that Focus() may have changed.
 		/// </summary>
 		private void pnBlock1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
@@ -866,7 +871,7 @@ namespace PLA_Tool
 			
 			pnBlock1.Focus();
 
-			Point p2 = new Point(p.X, -p.Y);
+			Point p2 = new Point(-p.X, -p.Y);
 			tab.SelectedTab.AutoScrollPosition = p2;
 		}
 

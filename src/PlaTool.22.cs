@@ -52,6 +52,139 @@ namespace PLA_Tool
                                                 adcin13, adcin14, adcin15, adcin16}; 
         }
 
+        /// <summary>
+        /// Same layout as pnADC_Resize, for the IRQ0 panel: x positions follow the panel width,
+        /// y positions stay fixed. irq0List is rebuilt here, so hitTestIRQ0 needs this handler to
+        /// have run before the first click.
+        /// </summary>
+        private void pnIRQ0_Resize(object sender, System.EventArgs e)
+        {
+            gbIRQ0Blk0.Location = new System.Drawing.Point((int)(pnIRQ0.Width * 0.057), 30);
+            gbIRQ0Blk1.Location = new System.Drawing.Point((int)(pnIRQ0.Width * 0.057), 240);
+            // The designer put this label 6 px higher than the ADC and IRQ1 ones, at y 224.
+            lblIRQ0Sig.Location = new System.Drawing.Point((int)(pnIRQ0.Width * 0.76), 224);
+            btnClrIRQ0.Location = new System.Drawing.Point((int)(pnIRQ0.Width * 0.76), 416);
+            // One 9 px rectangle around each input stub drawn by updateIRQ0panel, rows 20 px
+            // apart, with the same 70 px gap between the two blocks as on the ADC panel.
+            irq0in1 = new Rectangle((int)(pnIRQ0.Width * 0.142), 65, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in2 = new Rectangle((int)(pnIRQ0.Width * 0.142), 85, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in3 = new Rectangle((int)(pnIRQ0.Width * 0.142), 105, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in4 = new Rectangle((int)(pnIRQ0.Width * 0.142), 125, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in5 = new Rectangle((int)(pnIRQ0.Width * 0.142), 145, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in6 = new Rectangle((int)(pnIRQ0.Width * 0.142), 165, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in7 = new Rectangle((int)(pnIRQ0.Width * 0.142), 185, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in8 = new Rectangle((int)(pnIRQ0.Width * 0.142), 205, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in9 = new Rectangle((int)(pnIRQ0.Width * 0.142), 275, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in10 = new Rectangle((int)(pnIRQ0.Width * 0.142), 295, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in11 = new Rectangle((int)(pnIRQ0.Width * 0.142), 315, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in12 = new Rectangle((int)(pnIRQ0.Width * 0.142), 335, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in13 = new Rectangle((int)(pnIRQ0.Width * 0.142), 355, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in14 = new Rectangle((int)(pnIRQ0.Width * 0.142), 375, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in15 = new Rectangle((int)(pnIRQ0.Width * 0.142), 395, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            irq0in16 = new Rectangle((int)(pnIRQ0.Width * 0.142), 415, (int)(pnIRQ0.Width * 0.297) - (int)(pnIRQ0.Width * 0.142), 9);
+            // The list holds copies of the rectangles, so it is rebuilt after them every time.
+            this.irq0List = new Rectangle[] { irq0in1, irq0in2, irq0in3, irq0in4, irq0in5, irq0in6, irq0in7, irq0in8, irq0in9, irq0in10, irq0in11, irq0in12,
+                                                irq0in13, irq0in14, irq0in15, irq0in16};
+        }
+
+        /// <summary>
+        /// Same layout as pnIRQ0_Resize, for the IRQ1 panel and irq1List.
+        /// </summary>
+        private void pnIRQ1_Resize(object sender, System.EventArgs e)
+        {
+            gbIRQ1Blk0.Location = new System.Drawing.Point((int)(pnIRQ1.Width * 0.057), 30);
+            gbIRQ1Blk1.Location = new System.Drawing.Point((int)(pnIRQ1.Width * 0.057), 240);
+            lblIRQ1Sig.Location = new System.Drawing.Point((int)(pnIRQ1.Width * 0.76), 230);
+            btnClrIRQ1.Location = new System.Drawing.Point((int)(pnIRQ1.Width * 0.76), 416);
+            irq1in1 = new Rectangle((int)(pnIRQ1.Width * 0.142), 65, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in2 = new Rectangle((int)(pnIRQ1.Width * 0.142), 85, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in3 = new Rectangle((int)(pnIRQ1.Width * 0.142), 105, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in4 = new Rectangle((int)(pnIRQ1.Width * 0.142), 125, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in5 = new Rectangle((int)(pnIRQ1.Width * 0.142), 145, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in6 = new Rectangle((int)(pnIRQ1.Width * 0.142), 165, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in7 = new Rectangle((int)(pnIRQ1.Width * 0.142), 185, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in8 = new Rectangle((int)(pnIRQ1.Width * 0.142), 205, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in9 = new Rectangle((int)(pnIRQ1.Width * 0.142), 275, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in10 = new Rectangle((int)(pnIRQ1.Width * 0.142), 295, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in11 = new Rectangle((int)(pnIRQ1.Width * 0.142), 315, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in12 = new Rectangle((int)(pnIRQ1.Width * 0.142), 335, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in13 = new Rectangle((int)(pnIRQ1.Width * 0.142), 355, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in14 = new Rectangle((int)(pnIRQ1.Width * 0.142), 375, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in15 = new Rectangle((int)(pnIRQ1.Width * 0.142), 395, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            irq1in16 = new Rectangle((int)(pnIRQ1.Width * 0.142), 415, (int)(pnIRQ1.Width * 0.297) - (int)(pnIRQ1.Width * 0.142), 9);
+            this.irq1List = new Rectangle[] { irq1in1, irq1in2, irq1in3, irq1in4, irq1in5, irq1in6, irq1in7, irq1in8, irq1in9, irq1in10, irq1in11, irq1in12,
+                                                irq1in13, irq1in14, irq1in15, irq1in16};
+        }
+
+        /// <summary>
+        /// Lays out the Outputs Configuration page. x positions and widths follow the panel width
+        /// (tab_Resize sets it), y positions and heights are the designer's. At the designer
+        /// width of 984 the group boxes come out at x 56, 864 px wide. Setting the widths fires
+        /// the group boxes' own Resize handlers, which lay out their contents in turn.
+        /// </summary>
+        private void pnOutputs_Resize(object sender, System.EventArgs e)
+        {
+            // The banner is kept centred; 184 is half its designer width.
+            lblOutputsBanner.Location = new Point(pnOutputs.Width / 2 - 184, 24);
+
+            gbOutputPins.Location = new Point((int)(pnOutputs.Width * 0.057), 144);
+            gbOutputPins.Size = new Size((int)(pnOutputs.Width * 0.879), 392);
+
+            // The three multiplexer boxes are stacked 600 px apart.
+            gbIRQ0.Location = new Point((int)(pnOutputs.Width * 0.057), 620);
+            gbIRQ0.Size = new Size((int)(pnOutputs.Width * 0.879), 512);
+
+            gbIRQ1.Location = new Point((int)(pnOutputs.Width * 0.057), 1220);
+            gbIRQ1.Size = new Size((int)(pnOutputs.Width * 0.879), 512);
+
+            gbADC.Location = new Point((int)(pnOutputs.Width * 0.057), 1820);
+            gbADC.Size = new Size((int)(pnOutputs.Width * 0.879), 512);
+        }
+
+        /// <summary>
+        /// Places the two pin boxes, the explanation and the Reset button. With the designer
+        /// width of 864 the boxes sit at x 312 and 552, 176 and 184 px wide. Their widths change
+        /// with this box, which runs gbBlock0Pins_Resize and gbBlock1Pins_Resize.
+        /// </summary>
+        private void gbOutputPins_Resize(object sender, System.EventArgs e)
+        {
+            lblPinsExplanation.Location = new Point((int)(gbOutputPins.Width * 0.028), 120);
+
+            gbBlock0Pins.Location = new Point((int)(gbOutputPins.Width * 0.362), 64);
+            gbBlock0Pins.Size = new Size((int)(gbOutputPins.Width * 0.204), 248);
+
+            gbBlock1Pins.Location = new Point((int)(gbOutputPins.Width * 0.639), 64);
+            gbBlock1Pins.Size = new Size((int)(gbOutputPins.Width * 0.213), 248);
+
+            btnResetPins.Location = new Point((int)(gbOutputPins.Width * 0.732), 336);
+        }
+
+        /// <summary>
+        /// The multiplexer panel fills the group box below its caption. At the designer width of
+        /// 864 it sits at x 16 and is 840 px wide. The new width runs pnIRQ0_Resize.
+        /// </summary>
+        private void gbIRQ0_Resize(object sender, System.EventArgs e)
+        {
+            pnIRQ0.Location = new Point((int)(gbIRQ0.Width * 0.019), 24);
+            pnIRQ0.Size = new Size((int)(gbIRQ0.Width * 0.973), 472);
+        }
+
+        private void gbIRQ1_Resize(object sender, System.EventArgs e)
+        {
+            pnIRQ1.Location = new Point((int)(gbIRQ1.Width * 0.019), 24);
+            pnIRQ1.Size = new Size((int)(gbIRQ1.Width * 0.973), 472);
+        }
+
+        /// <summary>
+        /// Same as the IRQ boxes, except that the designer put pnADC at x 8 rather than 16. The
+        /// new width runs pnADC_Resize, which builds adcList.
+        /// </summary>
+        private void gbADC_Resize(object sender, System.EventArgs e)
+        {
+            pnADC.Location = new Point((int)(gbADC.Width * 0.01), 24);
+            pnADC.Size = new Size((int)(gbADC.Width * 0.973), 472);
+        }
+
         private void pnADC_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // The Graphics from CreateGraphics belongs to this handler and is disposed when the
