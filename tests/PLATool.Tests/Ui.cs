@@ -51,5 +51,28 @@ namespace PLATool.Tests
             Get<TabControl>(form, "tab").SelectedIndex = index;
             Application.DoEvents();
         }
+
+        /// <summary>
+        /// Answers the next modal window (a dialog or a message box): once it is open, hands it
+        /// to answer, which reads and closes it.
+        /// </summary>
+        public static void Answer(Action<Form> answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Modal)
+                    {
+                        timer.Stop();
+                        answer(open);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
     }
 }
