@@ -278,8 +278,12 @@ namespace PLA_Tool
          try
          {
             // The help page is opened through the shell by its path beside the executable, so it
-            // shows in the default browser.
-            Process.Start(AppPath + "/plahtml/main.html");
+            // shows in the default browser. Mono's shell does not hand a document on to the
+            // desktop's opener, so under Mono the opener, xdg-open, is started directly.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+               Process.Start("xdg-open", "\"" + AppPath + "/plahtml/main.html\"");
+            else
+               Process.Start(AppPath + "/plahtml/main.html");
          }
          catch( Exception )
          {

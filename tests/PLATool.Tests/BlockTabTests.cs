@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using PLA_Tool;
@@ -82,6 +83,22 @@ namespace PLATool.Tests
                 Assert.Equal(bar.MenuItems.Cast<MenuItem>().Select(m => m.Text),
                              cMenu.MenuItems.Cast<MenuItem>().Select(m => m.Text));
                 Assert.Contains("Clear Element &15", cMenu.MenuItems.Cast<MenuItem>().Select(m => m.Text));
+            }
+        }
+
+        [Fact]
+        public void AClickOnABlockPanelKeepsBothScrollOffsets()
+        {
+            using (PLATOOL form = Ui.Start("ADuC7024"))
+            {
+                Ui.ShowTab(form, 2);
+                TabPage page = Ui.Get<TabControl>(form, "tab").SelectedTab;
+                page.AutoScrollPosition = new Point(6, 400);
+                Point before = page.AutoScrollPosition;
+                Assert.True(before.X < 0 && before.Y < 0);
+
+                Ui.Call(form, "pnBlock1_MouseDown", form, new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0));
+                Assert.Equal(before, page.AutoScrollPosition);
             }
         }
     }
