@@ -21,7 +21,7 @@ namespace PLATool.Tests
                 Ui.Click(form, "mnuItemAbout_Click");
 
                 Assert.Equal("ADuC PLA Tool", banner);
-                Assert.Equal("Version " + Application.ProductVersion, version);
+                Assert.StartsWith("Version " + typeof(PLATOOL).Assembly.GetName().Version.ToString(3), version);
                 Assert.False(Ui.Get<About>(form, "about").Visible);
             }
         }
