@@ -273,85 +273,42 @@ namespace PLA_Tool
         // draw the IRQ0 input multiplexer and highlight the selected input
         private void updateIRQ0panel(Graphics ds)
         {
-            Pen whitePen = new Pen(Color.Red, 2);
-            Pen grayPen = new Pen(Color.Silver, 2);
-            Pen blackPen = new Pen(Color.Black, 2);
-
-            // Same scroll shift as updateADCpanel, so every caller gets the same result on the
-            // IRQ0 panel as on the ADC panel.
-            ds.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
-
-            // The trapezoid of updateADCpanel, scaled by pnIRQ0's own width so the outline and
-            // the wires always meet. ptA0 is repeated to close the outline.
-            Point ptA0 = new Point((int)(pnIRQ0.Width * 0.297), 50);
-            Point ptA1 = new Point((int)(pnIRQ0.Width * 0.38), 90);
-            Point ptA2 = new Point((int)(pnIRQ0.Width * 0.38), 410);
-            Point ptA3 = new Point((int)(pnIRQ0.Width * 0.297), 440);
-            Point[] ptsArrA = {
-                ptA0, ptA1, ptA2, ptA3, ptA0
-            };
-
-            // make block rect
-            ds.DrawLines(blackPen, ptsArrA);
-
-            // IRQ0 enable output, red only when Irq0En is 1
-            if (outCfg.Irq0En == 1)
-            {
-                ds.DrawLine(whitePen, (int)(pnIRQ0.Width * 0.380), 240, (int)(pnIRQ0.Width * 0.76), 240);
-            }
-            else
-            {
-                ds.DrawLine(blackPen, (int)(pnIRQ0.Width * 0.380), 240, (int)(pnIRQ0.Width * 0.76), 240);
-            }
-
-            // The sixteen inputs in order; index 0 is Irq0In1.
-            int[] irq0In = {
+            updateIRQpanel(ds, pnIRQ0, outCfg.Irq0En, new int[] {
                 outCfg.Irq0In1, outCfg.Irq0In2, outCfg.Irq0In3, outCfg.Irq0In4,
                 outCfg.Irq0In5, outCfg.Irq0In6, outCfg.Irq0In7, outCfg.Irq0In8,
                 outCfg.Irq0In9, outCfg.Irq0In10, outCfg.Irq0In11, outCfg.Irq0In12,
-                outCfg.Irq0In13, outCfg.Irq0In14, outCfg.Irq0In15, outCfg.Irq0In16
-            };
-
-            for (int i = 0; i < 16; i++)
-            {
-                // Inputs 1 to 8 run from y 70 to 210 and 9 to 16 from 280 to 420, 20 px apart,
-                // the rows of irq0in1..irq0in16 in pnIRQ0_Resize.
-                int y = (i < 8) ? 70 + 20 * i : 280 + 20 * (i - 8);
-
-                // A stub from 0.142 to 0.297 of the width, then a diagonal to the shared point at
-                // 0.38 width, y 240. The selected input is red; the others are black and silver.
-                if (irq0In[i] == 1)
-                {
-                    ds.DrawLine(whitePen, (int)(pnIRQ0.Width * 0.142), y, (int)(pnIRQ0.Width * 0.297), y);
-                    ds.DrawLine(whitePen, (int)(pnIRQ0.Width * 0.297), y, (int)(pnIRQ0.Width * 0.380), 240);
-                }
-                else
-                {
-                    ds.DrawLine(blackPen, (int)(pnIRQ0.Width * 0.142), y, (int)(pnIRQ0.Width * 0.297), y);
-                    ds.DrawLine(grayPen, (int)(pnIRQ0.Width * 0.297), y, (int)(pnIRQ0.Width * 0.380), 240);
-                }
-            }
-
-            whitePen.Dispose();
-            blackPen.Dispose();
-            grayPen.Dispose();
+                outCfg.Irq0In13, outCfg.Irq0In14, outCfg.Irq0In15, outCfg.Irq0In16 });
         }
 
         // draw the IRQ1 input multiplexer and highlight the selected input
         private void updateIRQ1panel(Graphics ds)
         {
+            updateIRQpanel(ds, pnIRQ1, outCfg.Irq1En, new int[] {
+                outCfg.Irq1In1, outCfg.Irq1In2, outCfg.Irq1In3, outCfg.Irq1In4,
+                outCfg.Irq1In5, outCfg.Irq1In6, outCfg.Irq1In7, outCfg.Irq1In8,
+                outCfg.Irq1In9, outCfg.Irq1In10, outCfg.Irq1In11, outCfg.Irq1In12,
+                outCfg.Irq1In13, outCfg.Irq1In14, outCfg.Irq1In15, outCfg.Irq1In16 });
+        }
+
+        /// <summary>
+        /// Draws an IRQ multiplexer the way updateADCpanel draws the ADC one, scaled by the IRQ
+        /// panel's own width. inputs[0] is In1; the input and the output that are 1 are red.
+        /// </summary>
+        private void updateIRQpanel(Graphics ds, Panel pn, int enable, int[] inputs)
+        {
             Pen whitePen = new Pen(Color.Red, 2);
             Pen grayPen = new Pen(Color.Silver, 2);
             Pen blackPen = new Pen(Color.Black, 2);
 
-            // Same scroll shift as updateADCpanel and updateIRQ0panel.
+            // Same scroll shift as updateADCpanel, so every caller gets the same result on the
+            // IRQ panels as on the ADC panel.
             ds.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
 
-            // The same trapezoid, scaled by pnIRQ1's width.
-            Point ptA0 = new Point((int)(pnIRQ1.Width * 0.297), 50);
-            Point ptA1 = new Point((int)(pnIRQ1.Width * 0.38), 90);
-            Point ptA2 = new Point((int)(pnIRQ1.Width * 0.38), 410);
-            Point ptA3 = new Point((int)(pnIRQ1.Width * 0.297), 440);
+            // The trapezoid of updateADCpanel. ptA0 is repeated to close the outline.
+            Point ptA0 = new Point((int)(pn.Width * 0.297), 50);
+            Point ptA1 = new Point((int)(pn.Width * 0.38), 90);
+            Point ptA2 = new Point((int)(pn.Width * 0.38), 410);
+            Point ptA3 = new Point((int)(pn.Width * 0.297), 440);
             Point[] ptsArrA = {
                 ptA0, ptA1, ptA2, ptA3, ptA0
             };
@@ -359,39 +316,19 @@ namespace PLA_Tool
             // make block rect
             ds.DrawLines(blackPen, ptsArrA);
 
-            // IRQ1 enable output, red only when Irq1En is 1
-            if (outCfg.Irq1En == 1)
-            {
-                ds.DrawLine(whitePen, (int)(pnIRQ1.Width * 0.380), 240, (int)(pnIRQ1.Width * 0.76), 240);
-            }
-            else
-            {
-                ds.DrawLine(blackPen, (int)(pnIRQ1.Width * 0.380), 240, (int)(pnIRQ1.Width * 0.76), 240);
-            }
-
-            // The sixteen inputs in order; index 0 is Irq1In1.
-            int[] irq1In = {
-                outCfg.Irq1In1, outCfg.Irq1In2, outCfg.Irq1In3, outCfg.Irq1In4,
-                outCfg.Irq1In5, outCfg.Irq1In6, outCfg.Irq1In7, outCfg.Irq1In8,
-                outCfg.Irq1In9, outCfg.Irq1In10, outCfg.Irq1In11, outCfg.Irq1In12,
-                outCfg.Irq1In13, outCfg.Irq1In14, outCfg.Irq1In15, outCfg.Irq1In16
-            };
+            // enable output
+            ds.DrawLine(enable == 1 ? whitePen : blackPen, (int)(pn.Width * 0.380), 240, (int)(pn.Width * 0.76), 240);
 
             for (int i = 0; i < 16; i++)
             {
-                // Same rows as the IRQ0 panel: 70 to 210, then 280 to 420.
+                // Inputs 1 to 8 run from y 70 to 210 and 9 to 16 from 280 to 420, 20 px apart,
+                // the rows of the hit rectangles built in pnIRQ0_Resize and pnIRQ1_Resize.
                 int y = (i < 8) ? 70 + 20 * i : 280 + 20 * (i - 8);
 
-                if (irq1In[i] == 1)
-                {
-                    ds.DrawLine(whitePen, (int)(pnIRQ1.Width * 0.142), y, (int)(pnIRQ1.Width * 0.297), y);
-                    ds.DrawLine(whitePen, (int)(pnIRQ1.Width * 0.297), y, (int)(pnIRQ1.Width * 0.380), 240);
-                }
-                else
-                {
-                    ds.DrawLine(blackPen, (int)(pnIRQ1.Width * 0.142), y, (int)(pnIRQ1.Width * 0.297), y);
-                    ds.DrawLine(grayPen, (int)(pnIRQ1.Width * 0.297), y, (int)(pnIRQ1.Width * 0.380), 240);
-                }
+                // A stub from 0.142 to 0.297 of the width, then a diagonal to the shared point at
+                // 0.38 width, y 240. The selected input is red; the others are black and silver.
+                ds.DrawLine(inputs[i] == 1 ? whitePen : blackPen, (int)(pn.Width * 0.142), y, (int)(pn.Width * 0.297), y);
+                ds.DrawLine(inputs[i] == 1 ? whitePen : grayPen, (int)(pn.Width * 0.297), y, (int)(pn.Width * 0.380), 240);
             }
 
             whitePen.Dispose();
