@@ -3375,7 +3375,7 @@ namespace PLA_Tool
                 String TotalIRQ2 = Convert.ToString(tempIRQ, 2);
                 String TotalIRQMem = TotalIRQ2.PadLeft(13, '0');
                 // A copy of the padded string is kept because TotalIRQMem is cut down to a single
-                // digit next. The IRQ0 input is sliced from this full ten-digit copy.
+                // digit next. The IRQ0 input is sliced from this full thirteen-digit copy.
                 String TotalIRQMem1 = TotalIRQMem;
                 // Remove(0, 8) leaves bits 4-0, which is 10010 for 1F12.
                 TotalIRQMem = TotalIRQMem.Remove(0, 8);

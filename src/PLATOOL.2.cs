@@ -273,6 +273,7 @@ namespace PLA_Tool
             lblE12Input.Enabled = false;
             lblE13Input.Enabled = false;
             lblE14Input.Enabled = false;
+            lblE15Input.Enabled = false;
 
             cbElem0.Enabled = true;
             cbElem1.Enabled = true;
@@ -286,6 +287,7 @@ namespace PLA_Tool
             cbElem7.Checked = cbElem7.Enabled = false;
             cbElem8.Checked = cbElem8.Enabled = false;
             cbElem9.Checked = cbElem9.Enabled = false;
+            cbElem10.Checked = cbElem10.Enabled = false;
             cbElem11.Checked = cbElem11.Enabled = false;
             cbElem12.Checked = cbElem12.Enabled = false;
             cbElem13.Checked = cbElem13.Enabled = false;
@@ -302,6 +304,7 @@ namespace PLA_Tool
             cbE7ExtCon.Checked = cbE7ExtCon.Enabled = false;
             cbE8ExtCon.Checked = cbE8ExtCon.Enabled = false;
             cbE9ExtCon.Checked = cbE9ExtCon.Enabled = false;
+            cbE10ExtCon.Checked = cbE10ExtCon.Enabled = false;
             cbE11ExtCon.Checked = cbE11ExtCon.Enabled = false;
             cbE12ExtCon.Checked = cbE12ExtCon.Enabled = false;
             cbE13ExtCon.Checked = cbE13ExtCon.Enabled = false;

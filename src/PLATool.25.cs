@@ -145,12 +145,13 @@ namespace PLA_Tool
 			}
 			else if (tab.SelectedIndex == 3)
 			{
-				// Tab 3 clears the converter trigger and both interrupt muxes one by one. It then
+				// Tab 3 clears the converter trigger and both interrupt muxes one by one through
+				// their Clear buttons' handlers, which also redraw the three diagrams. It then
 				// hands the same sender and event to the pin reset button handler, so the pin
 				// registers are cleared along with them.
-				outCfg.ADCReset();
-				outCfg.IRQ0Reset();
-				outCfg.IRQ1Reset();
+				btnClrADC_Click(sender, e);
+				btnClrIRQ0_Click(sender, e);
+				btnClrIRQ1_Click(sender, e);
 				btnResetPins_Click(sender, e);
 			}
 		}

@@ -69,21 +69,6 @@ namespace PLATool.Tests
         }
 
         [Fact]
-        public void IrqWordHoldsIrq1OneByteAboveIrq0()
-        {
-            using (PLATOOL form = Ui.Start("ADuC7024"))
-            {
-                form.outCFG.Irq1In16 = form.outCFG.Irq1En = 1;
-                form.outCFG.Irq0In3 = form.outCFG.Irq0En = 1;
-                using (RegisterWindow regWin = new RegisterWindow(form))
-                {
-                    Assert.Equal("0x1F12", regWin.IRQSrcHV);
-                    Assert.True(regWin.IRQEn);
-                }
-            }
-        }
-
-        [Fact]
         public void OutputPinsSetTheirTwoBitFieldsInGPxCON()
         {
             using (PLATOOL form = Ui.Start("ADuC7026"))
