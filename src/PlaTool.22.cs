@@ -124,7 +124,8 @@ namespace PLA_Tool
         /// </summary>
         private void pnOutputs_Resize(object sender, System.EventArgs e)
         {
-            // The banner starts 184 px left of the centre, about half its designer width of 372, so it stays roughly centred.
+            // The banner starts 184 px left of the centre, about half its designer width of 372,
+            // so it stays roughly centred.
             lblOutputsBanner.Location = new Point(pnOutputs.Width / 2 - 184, 24);
 
             gbOutputPins.Location = new Point((int)(pnOutputs.Width * 0.057), 144);
