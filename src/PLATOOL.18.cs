@@ -207,8 +207,8 @@ namespace PLA_Tool
             Point[] aMuxConInput = { pointMux1ToFlipFlop_1, pointMux1to2_1, pointMux1to2_2, pointMux1to2_3, pointMux1to2_4 };
 
             // AutoScrollPosition is zero or negative when the form is scrolled, so this shift
-            // makes the drawing follow the scroll. The transform stays on ds for every later call
-            // that uses the same Graphics.
+            // makes the drawing follow the scroll. The shift is undone on ds before the method
+            // returns.
             ds.TranslateTransform(this.AutoScrollPosition.X, AutoScrollPosition.Y);
 
             if (active == true)
@@ -224,6 +224,7 @@ namespace PLA_Tool
                 ds.DrawLines(myPenForBlackColor, aMuxConInput);
                 ds.DrawLine(myPenForSilverColor, (int)(pnBlock0.Width * 0.36) + 70, Y + 85, (int)(pnBlock0.Width * 0.36) + 89, Y + 80);
             }
+            ds.TranslateTransform(-this.AutoScrollPosition.X, -AutoScrollPosition.Y);
 
             myPenForRedColor.Dispose();
             myPenForBlackColor.Dispose();
@@ -259,6 +260,7 @@ namespace PLA_Tool
             {
                 ds.DrawLines(myPenForBlackColor, aMuxConInput);
             }
+            ds.TranslateTransform(-this.AutoScrollPosition.X, -AutoScrollPosition.Y);
 
             myPenForRedColor.Dispose();
             myPenForBlackColor.Dispose();
@@ -298,6 +300,7 @@ namespace PLA_Tool
                 ds.DrawLines(myPenForBlackColor, aMuxConInput);
                 ds.DrawLine(myPenForSilverColor, (int)(pnBlock0.Width * 0.36) + 70, Y + 135, (int)(pnBlock0.Width * 0.36) + 89, Y + 140);
             }
+            ds.TranslateTransform(-this.AutoScrollPosition.X, -AutoScrollPosition.Y);
 
             myPenForRedColor.Dispose();
             myPenForBlackColor.Dispose();
@@ -334,6 +337,7 @@ namespace PLA_Tool
             {
                 ds.DrawLines(myPenForBlackColor, aMuxConInput);
             }
+            ds.TranslateTransform(-this.AutoScrollPosition.X, -AutoScrollPosition.Y);
 
             myPenForRedColor.Dispose();
             myPenForBlackColor.Dispose();
