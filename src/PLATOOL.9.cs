@@ -814,7 +814,8 @@ namespace PLA_Tool
 			Pen greenPen4 = new Pen(Color.Chocolate,2);
 
 			// The caller's Graphics already carries a scroll translation, and TranslateTransform
-			// adds this one on top of the current transform.
+			// adds this one on top of the current transform. It is undone before returning, so
+			// the shift does not grow with each bus drawn on the same Graphics.
 			ds.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
 
 			//"\\"
@@ -909,6 +910,7 @@ namespace PLA_Tool
 			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
 			//"\//"
 			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
+			ds.TranslateTransform(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y);
 			
 			// These pens are local to this call and are released before returning. The Graphics
 			// belongs to the caller, so it is not disposed here.

@@ -33,9 +33,9 @@ namespace PLA_Tool
             red2 = new Pen(Color.Red, 2);
             blueViolet2 = new Pen(Color.BlueViolet, 2);
             // This shifts the origin by AutoScrollPosition, which is zero or negative once the
-            // form is scrolled, so the drawing moves with the scrolled content. The transform
-            // stays on ds after this method returns. If a caller reuses the same Graphics for
-            // several elements, the offsets add up unless the caller resets the transform.
+            // form is scrolled, so the drawing moves with the scrolled content. The shift is
+            // undone on ds before the method returns, so the offsets do not add up when a caller
+            // reuses the same Graphics for several elements.
             ds.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
             // The first input path runs from the upper input label at y=288 across to x=0.355 of
             // the width, then down to y=310 and into the element box at x=0.416. For example, at a
@@ -1200,6 +1200,7 @@ namespace PLA_Tool
                         chocolateBrush4, (int)(this.pnFinalCktBlk0.Width * 0.85), 325 + Y);
                 }
             }
+            ds.TranslateTransform(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y);
             // Only the pens created at the top of the method are disposed. The stock brushes are
             // shared and are left alone. drawFont is not disposed here.
             black2.Dispose();
