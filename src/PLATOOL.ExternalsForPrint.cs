@@ -22,7 +22,7 @@ namespace PLA_Tool
             // pages.
             Pen blackPen5 = new Pen(Color.Black, 5);
             Pen blackPen2 = new Pen(Color.Black, 2);
-            Pen ForestGreen = new Pen(Color.Green, 3);
+            Pen greenPen = new Pen(Color.Green, 3);
 
             // STRINGS
             string strOutputE0 = "E0";
@@ -53,10 +53,10 @@ namespace PLA_Tool
             string strGPIORealSoc = "GPIO";
 
             // BRUSHES
-            Brush ForestGreenBrush = Brushes.Indigo;
+            Brush IndigoBrush = Brushes.Indigo;
             Brush BlueBrush = Brushes.Blue;
             Brush RedBrush = Brushes.Red;
-            Brush IndigoBrush = Brushes.ForestGreen;
+            Brush ForestGreenBrush = Brushes.ForestGreen;
 
             // FONTS
             Font drawFontArial8 = new Font("Arial", 8, FontStyle.Regular);
@@ -64,12 +64,12 @@ namespace PLA_Tool
 
             // The six input labels sit at x = 0, about 16 units apart (403 to 481). They line up
             // with the left side of the buffer outline, which spans y 385 to 500.
-            ds.DrawString(strGPIO0, drawFontArial10, IndigoBrush, 0, 403);
-            ds.DrawString(strGPIO1, drawFontArial10, IndigoBrush, 0, 417);
-            ds.DrawString(strGPIO2, drawFontArial10, IndigoBrush, 0, 433);
-            ds.DrawString(strHCLK, drawFontArial10, IndigoBrush, 0, 449);
-            ds.DrawString(strOCLK, drawFontArial10, IndigoBrush, 0, 465);
-            ds.DrawString(strTimer1, drawFontArial10, IndigoBrush, 0, 481);
+            ds.DrawString(strGPIO0, drawFontArial10, ForestGreenBrush, 0, 403);
+            ds.DrawString(strGPIO1, drawFontArial10, ForestGreenBrush, 0, 417);
+            ds.DrawString(strGPIO2, drawFontArial10, ForestGreenBrush, 0, 433);
+            ds.DrawString(strHCLK, drawFontArial10, ForestGreenBrush, 0, 449);
+            ds.DrawString(strOCLK, drawFontArial10, ForestGreenBrush, 0, 465);
+            ds.DrawString(strTimer1, drawFontArial10, ForestGreenBrush, 0, 481);
 
             // CONTROL FLOW BUFFER
             Point p1 = new Point((int)(pnBlock0.Width * 0.082), 385);
@@ -84,13 +84,13 @@ namespace PLA_Tool
             ds.DrawLines(blackPen2, FlowBufferLeft);
             // The buffer output leaves at y = 440, the midpoint of the right edge (410 to 470). It
             // runs to x = 0.185 of the width, where the wire turns upward.
-            ds.DrawLine(ForestGreen,
+            ds.DrawLine(greenPen,
                         (int)(pnBlock0.Width * 0.103), 440,
                         (int)(pnBlock0.Width * 0.185), 440);
 
             // This wire goes up to 0.4 of the panel height, the same height where the control-flow
             // loop is left open. Section 2 continues it at the same x from 0.05 of the height.
-            ds.DrawLine(ForestGreen,
+            ds.DrawLine(greenPen,
                         (int)(pnBlock0.Width * 0.185), 440,
                         (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.4));
 
@@ -125,7 +125,7 @@ namespace PLA_Tool
             //GPIO 23:16
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.247), 350, (int)(pnBlock0.Width * 0.247), (int)(pnBlock0.Height * 0.4));
             //GPIO 15:8
-            ds.DrawString(strAHBAPB, drawFontArial10, ForestGreenBrush, 0, 325);
+            ds.DrawString(strAHBAPB, drawFontArial10, IndigoBrush, 0, 325);
             // The GPIO 15:8 and 7:0 buses run horizontally at y 330 and 350, then turn up at x
             // 0.227 and 0.247. Each horizontal end (0.23 and 0.25) overshoots its upright by 0.003
             // of the width so the corners meet under the thick pen.
@@ -239,7 +239,7 @@ namespace PLA_Tool
         private void drawExternalsSect2ForPrint(Graphics ds, PrintPageEventArgs e)
         {
             Pen blackPen5 = new Pen(Color.Black, 5);
-            Pen ForestGreen = new Pen(Color.Green, 3);
+            Pen greenPen = new Pen(Color.Green, 3);
 
             // STRINGS
             string strOutputE0 = "E0";
@@ -280,7 +280,7 @@ namespace PLA_Tool
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.82), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.82), (int)(pnBlock0.Height * 0.4));
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.154), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.154), (int)(pnBlock0.Height * 0.4));
             // This continues the green buffer wire at the same x (0.185) it had on the first page.
-            ds.DrawLine(ForestGreen, (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.4));
+            ds.DrawLine(greenPen, (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.4));
 
             // GPIO 31:24
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.227), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.227), (int)(pnBlock0.Height * 0.4));
@@ -380,7 +380,7 @@ namespace PLA_Tool
         private void drawExternalsSect3ForPrint(Graphics ds, PrintPageEventArgs e)
         {
             Pen blackPen5 = new Pen(Color.Black, 5);
-            Pen ForestGreen = new Pen(Color.Green, 3);
+            Pen greenPen = new Pen(Color.Green, 3);
 
             // BRUSHES
             Brush BlueBrush = Brushes.Blue;
@@ -419,7 +419,7 @@ namespace PLA_Tool
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.154), (int)(pnBlock0.Height * 0.3), (int)(pnBlock0.Width * 0.82), (int)(pnBlock0.Height * 0.3));
             // The green wire's end is a fixed 710, while its start scales with the panel height. A
             // panel tall enough for 0.05 of its height to pass 710 would draw the line upward.
-            ds.DrawLine(ForestGreen, (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.185), 710);
+            ds.DrawLine(greenPen, (int)(pnBlock0.Width * 0.185), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.185), 710);
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.227), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.227), 600);  //GPIO 31:24
             ds.DrawLine(blackPen5, (int)(pnBlock0.Width * 0.247), (int)(pnBlock0.Height * 0.05), (int)(pnBlock0.Width * 0.247), 620);  //GPIO 23:16
 

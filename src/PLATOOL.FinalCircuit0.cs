@@ -40,14 +40,14 @@ namespace PLA_Tool
 			// Each element has its own pen colour, and its position label gets a matching
 			// ForeColor. The same colour set is created again in drawFinalCktRainBus for the bus
 			// lines.
-			Pen redPen = new Pen(Color.Navy,2);
-			Pen bluePen = new Pen(Color.Magenta,2);
-			Pen blackPen = new Pen(Color.White,2);
-			Pen blackPen2 = new Pen(Color.ForestGreen,2);
-			Pen greenPen = new Pen(Color.Yellow,2);
-			Pen greenPen2 = new Pen(Color.Salmon,2);
-			Pen greenPen3 = new Pen(Color.DodgerBlue,2);
-			Pen greenPen4 = new Pen(Color.Chocolate,2);
+			Pen bluePen = new Pen(Color.Navy,2);
+			Pen magentaPen = new Pen(Color.Magenta,2);
+			Pen whitePen = new Pen(Color.White,2);
+			Pen forestGreenPen = new Pen(Color.ForestGreen,2);
+			Pen yellowPen = new Pen(Color.Yellow,2);
+			Pen salmonPen = new Pen(Color.Salmon,2);
+			Pen dodgerBluePen = new Pen(Color.DodgerBlue,2);
+			Pen chocolatePen = new Pen(Color.Chocolate,2);
 
 			// Shifts drawing by the form's scroll offset. AutoScrollPosition is zero or negative,
 			// so a scrolled form moves the drawing up and left.
@@ -63,7 +63,7 @@ namespace PLA_Tool
 			{
 				// Element 0 is tested first, so whenever it is a multiplexer it always sits in
 				// slot 0 at offset 0.
-				drawElementForFinalCkt(grNr, elem0, 0, redPen);
+				drawElementForFinalCkt(grNr, elem0, 0, bluePen);
 				placeHolder[0] = 1; 
 				this.lblElemPos0.Visible = true;
 				this.lblElemPos0.ForeColor = Color.Navy;
@@ -92,7 +92,7 @@ namespace PLA_Tool
 				// already holds slot 0, so slots fill in order with no gaps.
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem1, 0, bluePen);
+					drawElementForFinalCkt(grNr, elem1, 0, magentaPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Magenta;
@@ -108,7 +108,7 @@ namespace PLA_Tool
 				{
 				
 					// Slot 1 is offset 200, so the mux4in2 label moves to 365 + 200 = 565.
-					drawElementForFinalCkt(grNr, elem1, 200, bluePen);
+					drawElementForFinalCkt(grNr, elem1, 200, magentaPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Magenta;
@@ -137,7 +137,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem2, 0, blackPen);
+					drawElementForFinalCkt(grNr, elem2, 0, whitePen);
 					placeHolder[0] = 1;
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.White;
@@ -151,7 +151,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem2, 200, blackPen);
+					drawElementForFinalCkt(grNr, elem2, 200, whitePen);
 					placeHolder[1] = 1;
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.White;
@@ -166,7 +166,7 @@ namespace PLA_Tool
 				else
 				{
 					// Third slot: offset 400, and the mux4in2 label goes to 765.
-					drawElementForFinalCkt(grNr, elem2, 400, blackPen);
+					drawElementForFinalCkt(grNr, elem2, 400, whitePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.White;
@@ -195,7 +195,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 0, blackPen2);
+					drawElementForFinalCkt(grNr, elem3, 0, forestGreenPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.ForestGreen;
@@ -209,7 +209,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 200, blackPen2);
+					drawElementForFinalCkt(grNr, elem3, 200, forestGreenPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.ForestGreen;
@@ -223,7 +223,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 400, blackPen2);
+					drawElementForFinalCkt(grNr, elem3, 400, forestGreenPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.ForestGreen;
@@ -238,7 +238,7 @@ namespace PLA_Tool
 				else
 				{		
 					// Slot 3 is offset 600, and the label Y is 965 = 365 + 600.
-					drawElementForFinalCkt(grNr, elem3, 600, blackPen2);
+					drawElementForFinalCkt(grNr, elem3, 600, forestGreenPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.ForestGreen;
@@ -267,7 +267,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 0, greenPen);
+					drawElementForFinalCkt(grNr, elem4, 0, yellowPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Yellow;
@@ -281,7 +281,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 200, greenPen);
+					drawElementForFinalCkt(grNr, elem4, 200, yellowPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Yellow;
@@ -295,7 +295,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 400, greenPen);
+					drawElementForFinalCkt(grNr, elem4, 400, yellowPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Yellow;
@@ -309,7 +309,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem4, 600, greenPen);
+					drawElementForFinalCkt(grNr, elem4, 600, yellowPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Yellow;
@@ -324,7 +324,7 @@ namespace PLA_Tool
 				else
 				{
 					// Slot 4 is offset 800, and the label Y is 1165.
-					drawElementForFinalCkt(grNr, elem4, 800, greenPen);
+					drawElementForFinalCkt(grNr, elem4, 800, yellowPen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Yellow;
@@ -344,7 +344,7 @@ namespace PLA_Tool
 							
 							
             
-			// Element 5 uses greenPen2 for its drawing, while its labels are coloured with
+			// Element 5 uses salmonPen for its drawing, while its labels are coloured with
 			// Color.Red.
 			if(elem5.selectedFunctionVal  == 16)
 			{
@@ -354,7 +354,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 0, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 0, salmonPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Red;
@@ -368,7 +368,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 200, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 200, salmonPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Red;
@@ -382,7 +382,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 400, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 400, salmonPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Red;
@@ -396,7 +396,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem5, 600, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 600, salmonPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Red;
@@ -410,7 +410,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem5, 800, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 800, salmonPen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Red;
@@ -425,7 +425,7 @@ namespace PLA_Tool
 				else
 				{	
 					// Slot 5 is offset 1000, and the label Y is 1365.
-					drawElementForFinalCkt(grNr, elem5, 1000, greenPen2);
+					drawElementForFinalCkt(grNr, elem5, 1000, salmonPen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.Red;
@@ -453,7 +453,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 0, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 0, dodgerBluePen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.DodgerBlue;
@@ -467,7 +467,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 200, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 200, dodgerBluePen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.DodgerBlue;
@@ -481,7 +481,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 400, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 400, dodgerBluePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.DodgerBlue;
@@ -495,7 +495,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem6, 600, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 600, dodgerBluePen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.DodgerBlue;
@@ -509,7 +509,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem6, 800, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 800, dodgerBluePen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.DodgerBlue;
@@ -523,7 +523,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[5] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem6, 1000, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 1000, dodgerBluePen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.DodgerBlue;
@@ -538,7 +538,7 @@ namespace PLA_Tool
 				else
 				{	
 					// Slot 6 is offset 1200, and the label Y is 1565.
-					drawElementForFinalCkt(grNr, elem6, 1200, greenPen3);
+					drawElementForFinalCkt(grNr, elem6, 1200, dodgerBluePen);
 					placeHolder[6] = 1; 
 					this.lblElemPos6.Visible = true;
 					this.lblElemPos6.ForeColor = Color.DodgerBlue;
@@ -568,7 +568,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 0, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 0, chocolatePen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Chocolate;
@@ -582,7 +582,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 200, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 200, chocolatePen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Chocolate;
@@ -596,7 +596,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 400, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 400, chocolatePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Chocolate;
@@ -610,7 +610,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem7, 600, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 600, chocolatePen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Chocolate;
@@ -624,7 +624,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 800, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 800, chocolatePen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Chocolate;
@@ -638,7 +638,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[5] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 1000, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 1000, chocolatePen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.Chocolate;
@@ -652,7 +652,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[6] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 1200, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 1200, chocolatePen);
 					placeHolder[6] = 1; 
 					this.lblElemPos6.Visible = true;
 					this.lblElemPos6.ForeColor = Color.Chocolate;
@@ -668,7 +668,7 @@ namespace PLA_Tool
 				{	
 					// Slot 7 is offset 1400, and the label Y is 1765, the lowest point of the
 					// panel layout.
-					drawElementForFinalCkt(grNr, elem7, 1400, greenPen4);
+					drawElementForFinalCkt(grNr, elem7, 1400, chocolatePen);
 					placeHolder[7] = 1; 
 					this.lblElemPos7.Visible = true;
 					this.lblElemPos7.ForeColor = Color.Chocolate;
@@ -777,15 +777,15 @@ namespace PLA_Tool
 							
 							
 
-			redPen.Dispose();
-			// The pens are disposed here because each is a GDI+ resource created in this call.
 			bluePen.Dispose();
-			blackPen.Dispose();
-			blackPen2.Dispose();
-			greenPen.Dispose();
-			greenPen2.Dispose();
-			greenPen3.Dispose();
-			greenPen4.Dispose();
+			// The pens are disposed here because each is a GDI+ resource created in this call.
+			magentaPen.Dispose();
+			whitePen.Dispose();
+			forestGreenPen.Dispose();
+			yellowPen.Dispose();
+			salmonPen.Dispose();
+			dodgerBluePen.Dispose();
+			chocolatePen.Dispose();
 
 			// The Graphics came from CreateGraphics, so it belongs to this method and is released
 			// here.
@@ -802,16 +802,16 @@ namespace PLA_Tool
 		private void drawFinalCktRainBus(Graphics ds, int Y)
 		{
 			// [sub]Circuit #1 connections
-			Pen redPen = new Pen(Color.Navy,2);
+			Pen bluePen = new Pen(Color.Navy,2);
 			// The colours match the element pens in drawFinalCktBlock0, so a bus line can be
 			// matched to its element by colour.
-			Pen bluePen = new Pen(Color.Magenta,2);
-			Pen blackPen = new Pen(Color.White,2);
-			Pen blackPen2 = new Pen(Color.ForestGreen,2);
-			Pen greenPen = new Pen(Color.Yellow,2);
-			Pen greenPen2 = new Pen(Color.Salmon,2);
-			Pen greenPen3 = new Pen(Color.DodgerBlue,2);
-			Pen greenPen4 = new Pen(Color.Chocolate,2);
+			Pen magentaPen = new Pen(Color.Magenta,2);
+			Pen whitePen = new Pen(Color.White,2);
+			Pen forestGreenPen = new Pen(Color.ForestGreen,2);
+			Pen yellowPen = new Pen(Color.Yellow,2);
+			Pen salmonPen = new Pen(Color.Salmon,2);
+			Pen dodgerBluePen = new Pen(Color.DodgerBlue,2);
+			Pen chocolatePen = new Pen(Color.Chocolate,2);
 
 			// The caller's Graphics already carries a scroll translation, and TranslateTransform
 			// adds this one on top of the current transform. It is undone before returning, so
@@ -819,109 +819,109 @@ namespace PLA_Tool
 			ds.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
 
 			//"\\"
-			ds.DrawLine(redPen, (int)(this.pnFinalCktBlk0.Width*0.101), 150, (int)(this.pnFinalCktBlk0.Width*0.101), 650+Y);
+			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.101), 150, (int)(this.pnFinalCktBlk0.Width*0.101), 650+Y);
 			//"\//"
-			ds.DrawLine(redPen, (int)(this.pnFinalCktBlk0.Width*0.772), 150, (int)(this.pnFinalCktBlk0.Width*0.772), 650+Y);
+			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.772), 150, (int)(this.pnFinalCktBlk0.Width*0.772), 650+Y);
 			
 			// [sub]Circuit #2 connections
 			//"\\"
-			ds.DrawLine(blackPen, (int)(this.pnFinalCktBlk0.Width*0.113), 150, (int)(this.pnFinalCktBlk0.Width*0.113), 650+Y);
+			ds.DrawLine(whitePen, (int)(this.pnFinalCktBlk0.Width*0.113), 150, (int)(this.pnFinalCktBlk0.Width*0.113), 650+Y);
 			//"\//"
-			ds.DrawLine(blackPen, (int)(this.pnFinalCktBlk0.Width*0.784), 150, (int)(this.pnFinalCktBlk0.Width*0.784), 650+Y);
+			ds.DrawLine(whitePen, (int)(this.pnFinalCktBlk0.Width*0.784), 150, (int)(this.pnFinalCktBlk0.Width*0.784), 650+Y);
 							
 			// [sub]Circuit #3 connections
 			//"\\"
-			ds.DrawLine(blackPen2, (int)(this.pnFinalCktBlk0.Width*0.119), 150, (int)(this.pnFinalCktBlk0.Width*0.119), 650+Y);
+			ds.DrawLine(forestGreenPen, (int)(this.pnFinalCktBlk0.Width*0.119), 150, (int)(this.pnFinalCktBlk0.Width*0.119), 650+Y);
 			//"\//"
-			ds.DrawLine(blackPen2, (int)(this.pnFinalCktBlk0.Width*0.79), 150, (int)(this.pnFinalCktBlk0.Width*0.79), 650+Y);
+			ds.DrawLine(forestGreenPen, (int)(this.pnFinalCktBlk0.Width*0.79), 150, (int)(this.pnFinalCktBlk0.Width*0.79), 650+Y);
 							
 							
 			// [sub]Circuit #4 connections
 			//"\\"
-			ds.DrawLine(greenPen, (int)(this.pnFinalCktBlk0.Width*0.126), 150, (int)(this.pnFinalCktBlk0.Width*0.126), 650+Y);
+			ds.DrawLine(yellowPen, (int)(this.pnFinalCktBlk0.Width*0.126), 150, (int)(this.pnFinalCktBlk0.Width*0.126), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen, (int)(this.pnFinalCktBlk0.Width*0.796), 150, (int)(this.pnFinalCktBlk0.Width*0.796), 650+Y);
+			ds.DrawLine(yellowPen, (int)(this.pnFinalCktBlk0.Width*0.796), 150, (int)(this.pnFinalCktBlk0.Width*0.796), 650+Y);
 			
 			// [sub]Circuit #5 connections
 			//"\\"
-			ds.DrawLine(greenPen2, (int)(this.pnFinalCktBlk0.Width*0.132), 150, (int)(this.pnFinalCktBlk0.Width*0.132), 650+Y);
+			ds.DrawLine(salmonPen, (int)(this.pnFinalCktBlk0.Width*0.132), 150, (int)(this.pnFinalCktBlk0.Width*0.132), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen2, (int)(this.pnFinalCktBlk0.Width*0.802), 150, (int)(this.pnFinalCktBlk0.Width*0.802), 650+Y);
+			ds.DrawLine(salmonPen, (int)(this.pnFinalCktBlk0.Width*0.802), 150, (int)(this.pnFinalCktBlk0.Width*0.802), 650+Y);
 			
 			// [sub]Circuit #6 connections
 			//"\\"
-			ds.DrawLine(greenPen3, (int)(this.pnFinalCktBlk0.Width*0.138), 150, (int)(this.pnFinalCktBlk0.Width*0.138), 650+Y);
+			ds.DrawLine(dodgerBluePen, (int)(this.pnFinalCktBlk0.Width*0.138), 150, (int)(this.pnFinalCktBlk0.Width*0.138), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen3, (int)(this.pnFinalCktBlk0.Width*0.808), 150, (int)(this.pnFinalCktBlk0.Width*0.808), 650+Y);
+			ds.DrawLine(dodgerBluePen, (int)(this.pnFinalCktBlk0.Width*0.808), 150, (int)(this.pnFinalCktBlk0.Width*0.808), 650+Y);
 			
 			// [sub]Circuit #7 connections
 			//"\\"
-			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
+			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
+			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
 			
 			
 			// two sets of colors for each input
 			
 			// [sub]Circuit #1 connections
 			//"\\"
-			ds.DrawLine(redPen, (int)(this.pnFinalCktBlk0.Width*0.101), 150, (int)(this.pnFinalCktBlk0.Width*0.101), 650+Y);
+			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.101), 150, (int)(this.pnFinalCktBlk0.Width*0.101), 650+Y);
 			//"\//"
-			ds.DrawLine(redPen, (int)(this.pnFinalCktBlk0.Width*0.772), 150, (int)(this.pnFinalCktBlk0.Width*0.772), 650+Y);
+			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.772), 150, (int)(this.pnFinalCktBlk0.Width*0.772), 650+Y);
 			
 			// [sub]Circuit #2 connections
 			//"\\"
-			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.107), 150, (int)(this.pnFinalCktBlk0.Width*0.107), 650+Y);
+			ds.DrawLine(magentaPen, (int)(this.pnFinalCktBlk0.Width*0.107), 150, (int)(this.pnFinalCktBlk0.Width*0.107), 650+Y);
 			//"\//"
-			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.778), 150, (int)(this.pnFinalCktBlk0.Width*0.778), 650+Y);
+			ds.DrawLine(magentaPen, (int)(this.pnFinalCktBlk0.Width*0.778), 150, (int)(this.pnFinalCktBlk0.Width*0.778), 650+Y);
 			
 			// [sub]Circuit #3 connections
 			//"\\"
-			ds.DrawLine(blackPen, (int)(this.pnFinalCktBlk0.Width*0.113), 150, (int)(this.pnFinalCktBlk0.Width*0.113), 650+Y);
+			ds.DrawLine(whitePen, (int)(this.pnFinalCktBlk0.Width*0.113), 150, (int)(this.pnFinalCktBlk0.Width*0.113), 650+Y);
 			//"\//"
-			ds.DrawLine(blackPen, (int)(this.pnFinalCktBlk0.Width*0.784), 150, (int)(this.pnFinalCktBlk0.Width*0.784), 650+Y);
+			ds.DrawLine(whitePen, (int)(this.pnFinalCktBlk0.Width*0.784), 150, (int)(this.pnFinalCktBlk0.Width*0.784), 650+Y);
 			
 			// [sub]Circuit #4 connections
 			//"\\"
-			ds.DrawLine(blackPen2, (int)(this.pnFinalCktBlk0.Width*0.119), 150, (int)(this.pnFinalCktBlk0.Width*0.119), 650+Y);
+			ds.DrawLine(forestGreenPen, (int)(this.pnFinalCktBlk0.Width*0.119), 150, (int)(this.pnFinalCktBlk0.Width*0.119), 650+Y);
 			//"\//"
-			ds.DrawLine(blackPen2, (int)(this.pnFinalCktBlk0.Width*0.79), 150, (int)(this.pnFinalCktBlk0.Width*0.79), 650+Y);
+			ds.DrawLine(forestGreenPen, (int)(this.pnFinalCktBlk0.Width*0.79), 150, (int)(this.pnFinalCktBlk0.Width*0.79), 650+Y);
 			
 			// [sub]Circuit #5 connections
 			//"\\"
-			ds.DrawLine(greenPen, (int)(this.pnFinalCktBlk0.Width*0.126), 150, (int)(this.pnFinalCktBlk0.Width*0.126), 650+Y);
+			ds.DrawLine(yellowPen, (int)(this.pnFinalCktBlk0.Width*0.126), 150, (int)(this.pnFinalCktBlk0.Width*0.126), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen, (int)(this.pnFinalCktBlk0.Width*0.796), 150, (int)(this.pnFinalCktBlk0.Width*0.796), 650+Y);
+			ds.DrawLine(yellowPen, (int)(this.pnFinalCktBlk0.Width*0.796), 150, (int)(this.pnFinalCktBlk0.Width*0.796), 650+Y);
 			
 			// [sub]Circuit #6 connections
 			//"\\"
-			ds.DrawLine(greenPen2, (int)(this.pnFinalCktBlk0.Width*0.132), 150, (int)(this.pnFinalCktBlk0.Width*0.132), 650+Y);
+			ds.DrawLine(salmonPen, (int)(this.pnFinalCktBlk0.Width*0.132), 150, (int)(this.pnFinalCktBlk0.Width*0.132), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen2, (int)(this.pnFinalCktBlk0.Width*0.802), 150, (int)(this.pnFinalCktBlk0.Width*0.802), 650+Y);
+			ds.DrawLine(salmonPen, (int)(this.pnFinalCktBlk0.Width*0.802), 150, (int)(this.pnFinalCktBlk0.Width*0.802), 650+Y);
 			
 			// [sub]Circuit #7 connections
 			//"\\"
-			ds.DrawLine(greenPen3, (int)(this.pnFinalCktBlk0.Width*0.138), 150, (int)(this.pnFinalCktBlk0.Width*0.138), 650+Y);
+			ds.DrawLine(dodgerBluePen, (int)(this.pnFinalCktBlk0.Width*0.138), 150, (int)(this.pnFinalCktBlk0.Width*0.138), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen3, (int)(this.pnFinalCktBlk0.Width*0.808), 150, (int)(this.pnFinalCktBlk0.Width*0.808), 650+Y);
+			ds.DrawLine(dodgerBluePen, (int)(this.pnFinalCktBlk0.Width*0.808), 150, (int)(this.pnFinalCktBlk0.Width*0.808), 650+Y);
 			
 			// [sub]Circuit #8 connections
 			//"\\"
-			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
+			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
 			//"\//"
-			ds.DrawLine(greenPen4, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
+			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
 			ds.TranslateTransform(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y);
 			
 			// These pens are local to this call and are released before returning. The Graphics
 			// belongs to the caller, so it is not disposed here.
-			redPen.Dispose();
 			bluePen.Dispose();
-			blackPen.Dispose();
-			blackPen2.Dispose();
-			greenPen.Dispose();
-			greenPen2.Dispose();
-			greenPen3.Dispose();
-			greenPen4.Dispose();
+			magentaPen.Dispose();
+			whitePen.Dispose();
+			forestGreenPen.Dispose();
+			yellowPen.Dispose();
+			salmonPen.Dispose();
+			dodgerBluePen.Dispose();
+			chocolatePen.Dispose();
 		}
 		#endregion
 		#endregion

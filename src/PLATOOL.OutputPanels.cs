@@ -12,7 +12,7 @@ namespace PLA_Tool
         // draw the ADC input multiplexer and highlight the selected inputs
         private void updateADCpanel(Graphics ds)
         {
-            Pen whitePen = new Pen(Color.Red, 2);
+            Pen redPen = new Pen(Color.Red, 2);
             Pen grayPen = new Pen(Color.Silver, 2);
             Pen blackPen = new Pen(Color.Black, 2);
 
@@ -46,7 +46,7 @@ namespace PLA_Tool
             {
                 // The enable line runs at y 240 from the right edge of the shape to 0.76 width.
                 // Only AdcEn == 1 draws it red; every other value draws it black.
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.380), 240, (int)(pnADC.Width * 0.76), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.380), 240, (int)(pnADC.Width * 0.76), 240);
             }
             else
             {
@@ -59,9 +59,9 @@ namespace PLA_Tool
             // For a width of 1000, the stub runs from x 142 to x 297.
             if (outCfg.AdcIn1 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 70, (int)(pnADC.Width * 0.297), 70);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 70, (int)(pnADC.Width * 0.297), 70);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 70, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 70, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -74,9 +74,9 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn2 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 90, (int)(pnADC.Width * 0.297), 90);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 90, (int)(pnADC.Width * 0.297), 90);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 90, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 90, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -89,9 +89,9 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn3 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 110, (int)(pnADC.Width * 0.297), 110);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 110, (int)(pnADC.Width * 0.297), 110);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 110, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 110, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -104,8 +104,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn4 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 130, (int)(pnADC.Width * 0.297), 130);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 130, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 130, (int)(pnADC.Width * 0.297), 130);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 130, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -117,8 +117,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn5 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 150, (int)(pnADC.Width * 0.297), 150);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 150, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 150, (int)(pnADC.Width * 0.297), 150);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 150, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -130,8 +130,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn6 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 170, (int)(pnADC.Width * 0.297), 170);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 170, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 170, (int)(pnADC.Width * 0.297), 170);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 170, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -144,9 +144,9 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn7 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 190, (int)(pnADC.Width * 0.297), 190);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 190, (int)(pnADC.Width * 0.297), 190);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 190, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 190, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -159,8 +159,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn8 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 210, (int)(pnADC.Width * 0.297), 210);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 210, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 210, (int)(pnADC.Width * 0.297), 210);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 210, (int)(pnADC.Width * 0.380), 240);
 
             }
             else
@@ -174,9 +174,9 @@ namespace PLA_Tool
             // Inputs 1 to 8 run from 70 to 210 and 9 to 16 from 280 to 420, each 20 px apart.
             if (outCfg.AdcIn9 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 280, (int)(pnADC.Width * 0.297), 280);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 280, (int)(pnADC.Width * 0.297), 280);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 280, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 280, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -187,9 +187,9 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn10 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 300, (int)(pnADC.Width * 0.297), 300);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 300, (int)(pnADC.Width * 0.297), 300);
 
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 300, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 300, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -200,8 +200,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn11 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 320, (int)(pnADC.Width * 0.297), 320);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 320, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 320, (int)(pnADC.Width * 0.297), 320);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 320, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -211,8 +211,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn12 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 340, (int)(pnADC.Width * 0.297), 340);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 340, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 340, (int)(pnADC.Width * 0.297), 340);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 340, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -222,8 +222,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn13 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 360, (int)(pnADC.Width * 0.297), 360);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 360, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 360, (int)(pnADC.Width * 0.297), 360);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 360, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -233,8 +233,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn14 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 380, (int)(pnADC.Width * 0.297), 380);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 380, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 380, (int)(pnADC.Width * 0.297), 380);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 380, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -244,8 +244,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn15 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 400, (int)(pnADC.Width * 0.297), 400);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 400, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 400, (int)(pnADC.Width * 0.297), 400);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 400, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -255,8 +255,8 @@ namespace PLA_Tool
 
             if (outCfg.AdcIn16 == 1)
             {
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.142), 420, (int)(pnADC.Width * 0.297), 420);
-                ds.DrawLine(whitePen, (int)(pnADC.Width * 0.297), 420, (int)(pnADC.Width * 0.380), 240);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.142), 420, (int)(pnADC.Width * 0.297), 420);
+                ds.DrawLine(redPen, (int)(pnADC.Width * 0.297), 420, (int)(pnADC.Width * 0.380), 240);
             }
             else
             {
@@ -265,7 +265,7 @@ namespace PLA_Tool
             }
 
             // The pens hold GDI handles, so they are released once all lines are drawn.
-            whitePen.Dispose();
+            redPen.Dispose();
             blackPen.Dispose();
             grayPen.Dispose();
         }
@@ -296,7 +296,7 @@ namespace PLA_Tool
         /// </summary>
         private void updateIRQpanel(Graphics ds, Panel pn, int enable, int[] inputs)
         {
-            Pen whitePen = new Pen(Color.Red, 2);
+            Pen redPen = new Pen(Color.Red, 2);
             Pen grayPen = new Pen(Color.Silver, 2);
             Pen blackPen = new Pen(Color.Black, 2);
 
@@ -317,7 +317,7 @@ namespace PLA_Tool
             ds.DrawLines(blackPen, ptsArrA);
 
             // enable output
-            ds.DrawLine(enable == 1 ? whitePen : blackPen, (int)(pn.Width * 0.380), 240, (int)(pn.Width * 0.76), 240);
+            ds.DrawLine(enable == 1 ? redPen : blackPen, (int)(pn.Width * 0.380), 240, (int)(pn.Width * 0.76), 240);
 
             for (int i = 0; i < 16; i++)
             {
@@ -327,11 +327,11 @@ namespace PLA_Tool
 
                 // A stub from 0.142 to 0.297 of the width, then a diagonal to the shared point at
                 // 0.38 width, y 240. The selected input is red; the others are black and silver.
-                ds.DrawLine(inputs[i] == 1 ? whitePen : blackPen, (int)(pn.Width * 0.142), y, (int)(pn.Width * 0.297), y);
-                ds.DrawLine(inputs[i] == 1 ? whitePen : grayPen, (int)(pn.Width * 0.297), y, (int)(pn.Width * 0.380), 240);
+                ds.DrawLine(inputs[i] == 1 ? redPen : blackPen, (int)(pn.Width * 0.142), y, (int)(pn.Width * 0.297), y);
+                ds.DrawLine(inputs[i] == 1 ? redPen : grayPen, (int)(pn.Width * 0.297), y, (int)(pn.Width * 0.380), 240);
             }
 
-            whitePen.Dispose();
+            redPen.Dispose();
             blackPen.Dispose();
             grayPen.Dispose();
         }
