@@ -35,7 +35,7 @@ namespace PLA_Tool
 			
 			// This Graphics is created here and released at the end of the method, so the final
 			// dispose must stay on every path.
-			Graphics grNr = this.pnFinalCktBlk0.CreateGraphics();
+			Graphics formGraphics = this.pnFinalCktBlk0.CreateGraphics();
 
 			// Each element has its own pen colour, and its position label gets a matching
 			// ForeColor. The same colour set is created again in drawFinalCktRainBus for the bus
@@ -51,7 +51,7 @@ namespace PLA_Tool
 
 			// Shifts drawing by the form's scroll offset. AutoScrollPosition is zero or negative,
 			// so a scrolled form moves the drawing up and left.
-			grNr.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
+			formGraphics.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
 
 			// A selectedFunctionVal of 16 takes an element out of the final circuit: nothing is
 			// drawn, no slot is taken and no label is touched.
@@ -63,7 +63,7 @@ namespace PLA_Tool
 			{
 				// Element 0 is tested first, so whenever it is a multiplexer it always sits in
 				// slot 0 at offset 0.
-				drawElementForFinalCkt(grNr, elem0, 0, bluePen);
+				drawElementForFinalCkt(formGraphics, elem0, 0, bluePen);
 				placeHolder[0] = 1; 
 				this.lblElemPos0.Visible = true;
 				this.lblElemPos0.ForeColor = Color.Navy;
@@ -92,7 +92,7 @@ namespace PLA_Tool
 				// already holds slot 0, so slots fill in order with no gaps.
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem1, 0, magentaPen);
+					drawElementForFinalCkt(formGraphics, elem1, 0, magentaPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Magenta;
@@ -108,7 +108,7 @@ namespace PLA_Tool
 				{
 				
 					// Slot 1 is offset 200, so the mux4in2 label moves to 365 + 200 = 565.
-					drawElementForFinalCkt(grNr, elem1, 200, magentaPen);
+					drawElementForFinalCkt(formGraphics, elem1, 200, magentaPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Magenta;
@@ -137,7 +137,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem2, 0, whitePen);
+					drawElementForFinalCkt(formGraphics, elem2, 0, whitePen);
 					placeHolder[0] = 1;
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.White;
@@ -151,7 +151,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem2, 200, whitePen);
+					drawElementForFinalCkt(formGraphics, elem2, 200, whitePen);
 					placeHolder[1] = 1;
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.White;
@@ -166,7 +166,7 @@ namespace PLA_Tool
 				else
 				{
 					// Third slot: offset 400, and the mux4in2 label goes to 765.
-					drawElementForFinalCkt(grNr, elem2, 400, whitePen);
+					drawElementForFinalCkt(formGraphics, elem2, 400, whitePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.White;
@@ -195,7 +195,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 0, forestGreenPen);
+					drawElementForFinalCkt(formGraphics, elem3, 0, forestGreenPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.ForestGreen;
@@ -209,7 +209,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 200, forestGreenPen);
+					drawElementForFinalCkt(formGraphics, elem3, 200, forestGreenPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.ForestGreen;
@@ -223,7 +223,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem3, 400, forestGreenPen);
+					drawElementForFinalCkt(formGraphics, elem3, 400, forestGreenPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.ForestGreen;
@@ -238,7 +238,7 @@ namespace PLA_Tool
 				else
 				{		
 					// Slot 3 is offset 600, and the label Y is 965 = 365 + 600.
-					drawElementForFinalCkt(grNr, elem3, 600, forestGreenPen);
+					drawElementForFinalCkt(formGraphics, elem3, 600, forestGreenPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.ForestGreen;
@@ -267,7 +267,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 0, yellowPen);
+					drawElementForFinalCkt(formGraphics, elem4, 0, yellowPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Yellow;
@@ -281,7 +281,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 200, yellowPen);
+					drawElementForFinalCkt(formGraphics, elem4, 200, yellowPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Yellow;
@@ -295,7 +295,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem4, 400, yellowPen);
+					drawElementForFinalCkt(formGraphics, elem4, 400, yellowPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Yellow;
@@ -309,7 +309,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem4, 600, yellowPen);
+					drawElementForFinalCkt(formGraphics, elem4, 600, yellowPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Yellow;
@@ -324,7 +324,7 @@ namespace PLA_Tool
 				else
 				{
 					// Slot 4 is offset 800, and the label Y is 1165.
-					drawElementForFinalCkt(grNr, elem4, 800, yellowPen);
+					drawElementForFinalCkt(formGraphics, elem4, 800, yellowPen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Yellow;
@@ -354,7 +354,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 0, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 0, salmonPen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Red;
@@ -368,7 +368,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 200, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 200, salmonPen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Red;
@@ -382,7 +382,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem5, 400, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 400, salmonPen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Red;
@@ -396,7 +396,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem5, 600, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 600, salmonPen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Red;
@@ -410,7 +410,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem5, 800, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 800, salmonPen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Red;
@@ -425,7 +425,7 @@ namespace PLA_Tool
 				else
 				{	
 					// Slot 5 is offset 1000, and the label Y is 1365.
-					drawElementForFinalCkt(grNr, elem5, 1000, salmonPen);
+					drawElementForFinalCkt(formGraphics, elem5, 1000, salmonPen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.Red;
@@ -453,7 +453,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 0, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 0, dodgerBluePen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.DodgerBlue;
@@ -467,7 +467,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 200, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 200, dodgerBluePen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.DodgerBlue;
@@ -481,7 +481,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem6, 400, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 400, dodgerBluePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.DodgerBlue;
@@ -495,7 +495,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem6, 600, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 600, dodgerBluePen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.DodgerBlue;
@@ -509,7 +509,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem6, 800, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 800, dodgerBluePen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.DodgerBlue;
@@ -523,7 +523,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[5] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem6, 1000, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 1000, dodgerBluePen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.DodgerBlue;
@@ -538,7 +538,7 @@ namespace PLA_Tool
 				else
 				{	
 					// Slot 6 is offset 1200, and the label Y is 1565.
-					drawElementForFinalCkt(grNr, elem6, 1200, dodgerBluePen);
+					drawElementForFinalCkt(formGraphics, elem6, 1200, dodgerBluePen);
 					placeHolder[6] = 1; 
 					this.lblElemPos6.Visible = true;
 					this.lblElemPos6.ForeColor = Color.DodgerBlue;
@@ -568,7 +568,7 @@ namespace PLA_Tool
 			{
 				if(placeHolder[0] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 0, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 0, chocolatePen);
 					placeHolder[0] = 1; 
 					this.lblElemPos0.Visible = true;
 					this.lblElemPos0.ForeColor = Color.Chocolate;
@@ -582,7 +582,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[1] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 200, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 200, chocolatePen);
 					placeHolder[1] = 1; 
 					this.lblElemPos1.Visible = true;
 					this.lblElemPos1.ForeColor = Color.Chocolate;
@@ -596,7 +596,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[2] == 0)
 				{				
-					drawElementForFinalCkt(grNr, elem7, 400, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 400, chocolatePen);
 					placeHolder[2] = 1; 
 					this.lblElemPos2.Visible = true;
 					this.lblElemPos2.ForeColor = Color.Chocolate;
@@ -610,7 +610,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[3] == 0)
 				{		
-					drawElementForFinalCkt(grNr, elem7, 600, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 600, chocolatePen);
 					placeHolder[3] = 1; 
 					this.lblElemPos3.Visible = true;
 					this.lblElemPos3.ForeColor = Color.Chocolate;
@@ -624,7 +624,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[4] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 800, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 800, chocolatePen);
 					placeHolder[4] = 1; 
 					this.lblElemPos4.Visible = true;
 					this.lblElemPos4.ForeColor = Color.Chocolate;
@@ -638,7 +638,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[5] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 1000, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 1000, chocolatePen);
 					placeHolder[5] = 1; 
 					this.lblElemPos5.Visible = true;
 					this.lblElemPos5.ForeColor = Color.Chocolate;
@@ -652,7 +652,7 @@ namespace PLA_Tool
 				}
 				else if(placeHolder[6] == 0)
 				{	
-					drawElementForFinalCkt(grNr, elem7, 1200, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 1200, chocolatePen);
 					placeHolder[6] = 1; 
 					this.lblElemPos6.Visible = true;
 					this.lblElemPos6.ForeColor = Color.Chocolate;
@@ -668,7 +668,7 @@ namespace PLA_Tool
 				{	
 					// Slot 7 is offset 1400, and the label Y is 1765, the lowest point of the
 					// panel layout.
-					drawElementForFinalCkt(grNr, elem7, 1400, chocolatePen);
+					drawElementForFinalCkt(formGraphics, elem7, 1400, chocolatePen);
 					placeHolder[7] = 1; 
 					this.lblElemPos7.Visible = true;
 					this.lblElemPos7.ForeColor = Color.Chocolate;
@@ -694,7 +694,7 @@ namespace PLA_Tool
 				if(placeHolder[2] == 0 && placeHolder[3] == 0 && placeHolder[4] == 0 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
 					// Slots 0 to 1 only: Y = 0, so the bus runs from 150 down to 650.
-					drawFinalCktRainBus(grNr, 0);
+					drawFinalCktRainBus(formGraphics, 0);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -706,7 +706,7 @@ namespace PLA_Tool
 				{
 					// Slots 0 to 2: Y = 200, so the bus ends at 850, one 200 slot step below
 					// the two-slot length.
-					drawFinalCktRainBus(grNr, 200);
+					drawFinalCktRainBus(formGraphics, 200);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -717,7 +717,7 @@ namespace PLA_Tool
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 0 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
 					// Each extra slot adds 200 to Y: 400 ends the bus at 1050.
-					drawFinalCktRainBus(grNr, 400);
+					drawFinalCktRainBus(formGraphics, 400);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -729,7 +729,7 @@ namespace PLA_Tool
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 0 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
 					// Slots 0 to 4: the bus ends at 1250.
-					drawFinalCktRainBus(grNr, 600);
+					drawFinalCktRainBus(formGraphics, 600);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -743,7 +743,7 @@ namespace PLA_Tool
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 0 && placeHolder[7] == 0)
 				{
 					// Slots 0 to 5: the bus ends at 1450.
-					drawFinalCktRainBus(grNr, 800);
+					drawFinalCktRainBus(formGraphics, 800);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -755,7 +755,7 @@ namespace PLA_Tool
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 1 && placeHolder[7] == 0)
 				{
 					// Slots 0 to 6: the bus ends at 1650.
-					drawFinalCktRainBus(grNr, 1000);
+					drawFinalCktRainBus(formGraphics, 1000);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -770,7 +770,7 @@ namespace PLA_Tool
 				// All eight slots filled: Y = 1200, so the bus ends at 1850.
 				if(placeHolder[2] == 1 && placeHolder[3] == 1 && placeHolder[4] == 1 && placeHolder[5] == 1 && placeHolder[6] == 1 && placeHolder[7] == 1)
 				{
-					drawFinalCktRainBus(grNr, 1200);
+					drawFinalCktRainBus(formGraphics, 1200);
 				}
 			}
 			// Rain bus Ends for multiplexer		
@@ -789,7 +789,7 @@ namespace PLA_Tool
 
 			// The Graphics came from CreateGraphics, so it belongs to this method and is released
 			// here.
-			grNr.Dispose();            				
+			formGraphics.Dispose();            				
 
 		}
 
