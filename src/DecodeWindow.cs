@@ -16,8 +16,7 @@ namespace PLA_Tool
         private Label lblDecodeBanner;
         private Label lblClkSrc;
         /// <summary>
-        /// tbClkSrc and tbIRQ have no MaxLength. The element boxes and tbADCStConv are limited to
-        /// four characters.
+        /// Every box is limited to four characters, the width of the register words.
         /// </summary>
         private TextBox tbClkSrc;
         private TextBox tbIRQ;
@@ -178,6 +177,7 @@ namespace PLA_Tool
             this.tbClkSrc.BackColor = System.Drawing.Color.LemonChiffon;
             this.tbClkSrc.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.tbClkSrc.Location = new System.Drawing.Point(245, 456);
+            this.tbClkSrc.MaxLength = 4;
             this.tbClkSrc.Name = "tbClkSrc";
             this.tbClkSrc.Size = new System.Drawing.Size(88, 21);
             this.tbClkSrc.TabIndex = 18;
@@ -188,6 +188,7 @@ namespace PLA_Tool
             this.tbIRQ.BackColor = System.Drawing.Color.Thistle;
             this.tbIRQ.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.tbIRQ.Location = new System.Drawing.Point(361, 408);
+            this.tbIRQ.MaxLength = 4;
             this.tbIRQ.Name = "tbIRQ";
             this.tbIRQ.Size = new System.Drawing.Size(88, 21);
             this.tbIRQ.TabIndex = 17;
@@ -3156,7 +3157,7 @@ namespace PLA_Tool
                 // CD - PARTITION
                 tempClk = Convert.ToInt32(clkSrc, 16);
                 // Shifting right by 4 drops bits 3-0. Results 0-5 select In1-In6, while 6, 7 or
-                // anything larger leaves Cmux1 unchanged. tbClkSrc has no MaxLength.
+                // anything larger leaves Cmux1 unchanged. tbClkSrc has MaxLength 4.
                 tempClkSrc = tempClk >> 4;
                 if (tempClkSrc == 0)
                 {
@@ -3351,7 +3352,7 @@ namespace PLA_Tool
                 // enable, bits 11-8 the IRQ1 input, bits 7-5 are reserved, bit 4 is the IRQ0
                 // enable and bits 3-0 the IRQ0 input. Worked example: 1F12 = 1111100010010, which
                 // gives IRQ1 on with input 15 (Irq1In16) and IRQ0 on with input 2 (Irq0In3).
-                // tbIRQ has no MaxLength, unlike the element and ADC boxes.
+                // tbIRQ has MaxLength 4, like the element and ADC boxes.
                 int tempIRQ = Convert.ToInt32(IRQOpt, 16);
                 int tempIRQ1 = tempIRQ;
                 // Shifting right by 12 keeps bit 12 and everything above it. The result is

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PLA_Tool;
@@ -74,6 +75,26 @@ namespace PLATool.Tests
                     CancelEventArgs e = new CancelEventArgs();
                     Ui.Call(decode, "tbElem3_Validating", decode, e);
                     Assert.True(e.Cancel);
+                }
+
+                // Typing stops at the four digits of a register word in the clock source and
+                // IRQ boxes too, so a longer entry decodes as its first four digits.
+                using (DecodeWindow decode = new DecodeWindow(form))
+                {
+                    foreach (string[] boxAndKeys in new[] { new[] { "tbClkSrc", "002512345" }, new[] { "tbIRQ", "1F1234567" } })
+                    {
+                        TextBox box = Ui.Get<TextBox>(decode, boxAndKeys[0]);
+                        foreach (char key in boxAndKeys[1])
+                        {
+                            // WM_CHAR, the message a typed character reaches the box with.
+                            Ui.Call(box, "WndProc", Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero));
+                        }
+                    }
+                    Ui.Click(decode, "btnDecode_Click");
+                }
+                using (RegisterWindow regWin = new RegisterWindow(form))
+                {
+                    Assert.Equal(new[] { "0x0025", "0x1F12" }, new[] { regWin.CLKSrcHV, regWin.IRQSrcHV });
                 }
             }
         }
