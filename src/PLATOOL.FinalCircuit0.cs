@@ -813,10 +813,8 @@ namespace PLA_Tool
 			Pen dodgerBluePen = new Pen(Color.DodgerBlue,2);
 			Pen chocolatePen = new Pen(Color.Chocolate,2);
 
-			// The caller's Graphics already carries a scroll translation, and TranslateTransform
-			// adds this one on top of the current transform. It is undone before returning, so
-			// the shift does not grow with each bus drawn on the same Graphics.
-			ds.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
+			// The caller's Graphics already carries the scroll translation, so the bus is drawn
+			// in the same space as the elements.
 
 			//"\\"
 			ds.DrawLine(bluePen, (int)(this.pnFinalCktBlk0.Width*0.101), 150, (int)(this.pnFinalCktBlk0.Width*0.101), 650+Y);
@@ -910,7 +908,6 @@ namespace PLA_Tool
 			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.144), 150, (int)(this.pnFinalCktBlk0.Width*0.144), 650+Y);
 			//"\//"
 			ds.DrawLine(chocolatePen, (int)(this.pnFinalCktBlk0.Width*0.814), 150, (int)(this.pnFinalCktBlk0.Width*0.814), 650+Y);
-			ds.TranslateTransform(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y);
 			
 			// These pens are local to this call and are released before returning. The Graphics
 			// belongs to the caller, so it is not disposed here.

@@ -32,11 +32,8 @@ namespace PLA_Tool
             forestGreen = new Pen(Color.ForestGreen, 2);
             red2 = new Pen(Color.Red, 2);
             blueViolet2 = new Pen(Color.BlueViolet, 2);
-            // This shifts the origin by AutoScrollPosition, which is zero or negative once the
-            // form is scrolled, so the drawing moves with the scrolled content. The shift is
-            // undone on ds before the method returns, so the offsets do not add up when a caller
-            // reuses the same Graphics for several elements.
-            ds.TranslateTransform(this.AutoScrollPosition.X, this.AutoScrollPosition.Y);
+            // The caller's Graphics already carries the scroll translation (AutoScrollPosition),
+            // so the drawing moves with the scrolled content and is not shifted again here.
             // The first input path runs from the upper input label at y=288 across to x=0.355 of
             // the width, then down to y=310 and into the element box at x=0.416. For example, at a
             // width of 1000 it goes (182,288) → (355,288) → (355,310) → (416,310). All four inputs
@@ -1200,7 +1197,6 @@ namespace PLA_Tool
                         chocolateBrush4, (int)(this.pnFinalCktBlk0.Width * 0.85), 325 + Y);
                 }
             }
-            ds.TranslateTransform(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y);
             // Only the pens created at the top of the method are disposed. The stock brushes are
             // shared and are left alone. drawFont is not disposed here.
             black2.Dispose();
